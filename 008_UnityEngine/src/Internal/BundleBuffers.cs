@@ -1,0 +1,10 @@
+namespace UnityEngine.Internal
+{
+    internal static class BundleBuffers
+    {
+        /// <summary>
+        /// Shared static array with no locking; callers must coordinate access themselves.
+        /// </summary>
+        internal static byte[] Buffer;
+    }
+}
