@@ -33,6 +33,11 @@ namespace UnityEngine
         /// this constructor.
         /// </summary>
         internal TerrainCollider(nuint i) : base(i) { }
+
+        /// <summary>
+        /// Runs the default constructor; the native object and the argument pointer are ignored.
+        /// </summary>
+        internal unsafe TerrainCollider(nuint i, long* args) : this() { }
 		
 		/// <summary>
 		/// Called from native code: instance is a GC handle to the collider, args is unused.

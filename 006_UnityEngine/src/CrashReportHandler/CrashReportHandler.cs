@@ -20,6 +20,8 @@ namespace UnityEngine.CrashReportHandler
     public partial class CrashReportHandler
     {
         protected internal CrashReportHandler(UIntPtr i) {}
+        // Runs the default constructor; the argument pointer is ignored.
+        protected internal unsafe CrashReportHandler(UIntPtr i, long* args) : this() {}
     }
 }
 namespace UnityEngine.CrashReportHandler

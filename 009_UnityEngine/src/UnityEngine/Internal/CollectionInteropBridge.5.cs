@@ -7,7 +7,7 @@ namespace UnityEngine.Internal
   /// The element type in each cast has to match the collection the handle refers to, or the cast
   /// throws InvalidCastException.
   /// </summary>
-  public static class CollectionInteropBridge
+  public static partial class CollectionInteropBridge
   {
     /// <summary>
     /// Membership is tested with the collection's equality comparison for ProductDescription, not

@@ -9,7 +9,7 @@ using Object = UnityEngine.Object;
 
 namespace UnityEngine.Internal
 {
-	public static class CollectionInteropBridge
+	public static partial class CollectionInteropBridge
 	{
 		public static unsafe long RemoveStream(long instance, long* args)
 		{

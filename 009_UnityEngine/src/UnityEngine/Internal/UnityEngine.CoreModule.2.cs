@@ -10,7 +10,7 @@ namespace UnityEngine.Internal {
     /// handle that resolves to the wrong collection or element type throws InvalidCastException
     /// back across the bridge rather than returning an error code.
     /// </summary>
-    public static class CollectionInteropBridge {
+    public static partial class CollectionInteropBridge {
         public static unsafe long GetReflectionProbeBlendInfoItem(long instance, long* args) {
             // The index is read as a 32-bit int from the first argument slot, even though args is
             // typed as long*. Only the low-order four bytes of that slot count on the

@@ -51,7 +51,7 @@ namespace UnityEngine.Internal {
     /// member.
     /// </summary>
     public static unsafe long AddQosType(long instance, long* args) {
-      ((System.Collections.Generic.ICollection<UnityEngine.Networking.QosType>) WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Add((UnityEngine.Networking.QosType) *((int*) args));
+      ((System.Collections.Generic.ICollection<UnityEngine.Networking.QosType>) WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Add((UnityEngine.Networking.QosType)(*((int*)args)));
       return -1L;
     }
     /// <summary>
@@ -67,7 +67,7 @@ namespace UnityEngine.Internal {
     /// members is simply never found.
     /// </summary>
     public static unsafe long ContainsQosType(long instance, long* args) {
-      return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((System.Collections.Generic.ICollection<UnityEngine.Networking.QosType>) WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Contains((UnityEngine.Networking.QosType) *((int*) args)));
+      return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((System.Collections.Generic.ICollection<UnityEngine.Networking.QosType>) WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Contains((UnityEngine.Networking.QosType)(*((int*)args))));
     }
     /// <summary>
     /// This is the same array-handle and index layout as the other CopyTo bridges. The array must
@@ -89,7 +89,7 @@ namespace UnityEngine.Internal {
     /// is present.
     /// </summary>
     public static unsafe long RemoveQosType(long instance, long* args) {
-      return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((System.Collections.Generic.ICollection<UnityEngine.Networking.QosType>) WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Remove((UnityEngine.Networking.QosType) *((int*) args)));
+      return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((System.Collections.Generic.ICollection<UnityEngine.Networking.QosType>) WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Remove((UnityEngine.Networking.QosType)(*((int*)args))));
     }
     /// <summary>
     /// The delegate operand is passed as a handle and resolved to the delegate object before Add.
@@ -198,7 +198,7 @@ namespace UnityEngine.Internal {
     /// through a handle.
     /// </summary>
     public static unsafe long AddParticleSystemVertexStream(long instance, long* args) {
-      ((System.Collections.Generic.ICollection<ParticleSystemVertexStream>) WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Add((ParticleSystemVertexStream) *((int*) args));
+      ((System.Collections.Generic.ICollection<ParticleSystemVertexStream>) WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Add((ParticleSystemVertexStream)(*((int*)args)));
       return -1L;
     }
     public static unsafe long ClearParticleSystemVertexStreams(long instance, long* args) {
@@ -209,7 +209,7 @@ namespace UnityEngine.Internal {
     /// The operand is a raw int cast to the enum, matching AddParticleSystemVertexStream.
     /// </summary>
     public static unsafe long ContainsParticleSystemVertexStream(long instance, long* args) {
-      return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((System.Collections.Generic.ICollection<ParticleSystemVertexStream>) WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Contains((ParticleSystemVertexStream) *((int*) args)));
+      return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((System.Collections.Generic.ICollection<ParticleSystemVertexStream>) WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Contains((ParticleSystemVertexStream)(*((int*)args))));
     }
     /// <summary>
     /// args[0] is a handle to a pinned enum array and args[1] is the start index. The elements are
@@ -230,7 +230,7 @@ namespace UnityEngine.Internal {
     /// removed.
     /// </summary>
     public static unsafe long RemoveParticleSystemVertexStream(long instance, long* args) {
-      return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((System.Collections.Generic.ICollection<ParticleSystemVertexStream>) WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Remove((ParticleSystemVertexStream) *((int*) args)));
+      return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((System.Collections.Generic.ICollection<ParticleSystemVertexStream>) WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Remove((ParticleSystemVertexStream)(*((int*)args))));
     }
     /// <summary>
     /// The ParticleSystem operand arrives as a handle, unlike the enum operands above.
