@@ -19,4 +19,15 @@ public class BootstrapTests
         Assert.Equal(5001, ids[typeof(UnityEngine.WindZoneMode)]);
         Assert.Equal(4026, ids[typeof(UnityEngine.TerrainCollider)]);
     }
+
+    [Fact]
+    public void MarshaledSizesNameFourTypesWithPositiveSizes()
+    {
+        BootstrapHelpers.FillMarshaledTypeSizes(out int[] sizes, out string[] names);
+
+        Assert.Equal(4, names.Length);
+        Assert.Equal(4, sizes.Length);
+        Assert.All(names, n => Assert.False(string.IsNullOrEmpty(n)));
+        Assert.All(sizes, s => Assert.True(s > 0));
+    }
 }
