@@ -127,15 +127,15 @@ static unsafe class Program
         // 8. Delegates.
         Func<int> answer = () => 42;
         Show("IntFuncInvoke", Get(global::CollectionInteropBridge.IntFuncInvoke(H(answer), args)));
-        args[0] = 0;
-        args[1] = 0;
+        args[0] = 0; // no callback
+        args[1] = 0; // no state
         args[0] = global::CollectionInteropBridge.IntFuncBeginInvoke(H(answer), args);
         Show("IntFuncBeginInvoke + IntFuncEndInvoke", Get(global::CollectionInteropBridge.IntFuncEndInvoke(H(answer), args)));
         Predicate<RectTransform> known = t => t == rect;
         args[0] = H(rect);
         Show("InvokeRectTransformPredicate", Get(Bridge.InvokeRectTransformPredicate(H(known), args)));
-        args[1] = 0;
-        args[2] = 0;
+        args[1] = 0; // no callback
+        args[2] = 0; // no state
         args[0] = Bridge.BeginInvokeRectTransformPredicate(H(known), args);
         Show("BeginInvoke + EndInvokeRectTransformPredicate", Get(Bridge.EndInvokeRectTransformPredicate(H(known), args)));
 
