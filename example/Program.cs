@@ -46,7 +46,7 @@ static unsafe class Program
         foreach (var (name, getUnityType, id) in registries)
         {
             var handle = GCHandle.FromIntPtr(getUnityType(id));
-            var activator = (__n0b3ddcca6940037450863792)handle.Target;
+            var activator = (InstanceFactoryBase)handle.Target;
             Show($"{name}.GetUnityType({id})", $"{activator.GetType().Name}: CreateInstance gives {activator.CreateInstance(7)?.GetType().Name ?? "null"}, "
                 + $"CreateInstanceAndInvokeDefaultConstructor gives {activator.CreateInstanceAndInvokeDefaultConstructor(7, args)?.GetType().Name ?? "null"}");
             handle.Free();

@@ -9,10 +9,10 @@ static class Native
     public static object Get(long handle) => Handles.GCHandleToObject(handle);
     public static long Pin(Array a) => GCHandle.ToIntPtr(GCHandle.Alloc(a, GCHandleType.Pinned)).ToInt64();
 
-    public static UnityEngine.Internal.__n0b3ddcca6940037450863792 Activator(Func<int, IntPtr> getUnityType, int id)
+    public static UnityEngine.Internal.InstanceFactoryBase Activator(Func<int, IntPtr> getUnityType, int id)
     {
         var handle = GCHandle.FromIntPtr(getUnityType(id));
-        try { return (UnityEngine.Internal.__n0b3ddcca6940037450863792)handle.Target; }
+        try { return (UnityEngine.Internal.InstanceFactoryBase)handle.Target; }
         finally { handle.Free(); }
     }
 }

@@ -4,17 +4,17 @@ namespace UnityEngine.Internal.Types
     /// This factory and the other empty ones below override nothing, so every creation request they
     /// receive falls through to the base class behaviour.
     /// </summary>
-    public sealed unsafe class PlainInstanceFactory : UnityEngine.Internal.__n0b3ddcca6940037450863792
+    public sealed unsafe class PlainInstanceFactory : UnityEngine.Internal.InstanceFactoryBase
     {
     }
-    public sealed unsafe class BareInstanceFactory : UnityEngine.Internal.__n0b3ddcca6940037450863792
+    public sealed unsafe class BareInstanceFactory : UnityEngine.Internal.InstanceFactoryBase
     {
     }
     /// <summary>
     /// SoftJointLimit is built with no arguments, so argument0 and argument1 are never read and
     /// every call returns a fresh default limit regardless of the handle passed.
     /// </summary>
-    public sealed unsafe class SoftJointLimitFactory : UnityEngine.Internal.__n0b3ddcca6940037450863792
+    public sealed unsafe class SoftJointLimitFactory : UnityEngine.Internal.InstanceFactoryBase
     {
         /// <summary>
         ///   <para>Create an instance of this Type
@@ -40,7 +40,7 @@ namespace UnityEngine.Internal.Types
     /// Both methods ignore their arguments and return a default SoftJointLimitSpring, so callers
     /// cannot seed values through the handle.
     /// </summary>
-    public sealed unsafe class SoftJointLimitSpringFactory : UnityEngine.Internal.__n0b3ddcca6940037450863792
+    public sealed unsafe class SoftJointLimitSpringFactory : UnityEngine.Internal.InstanceFactoryBase
     {
         /// <summary>
         ///   <para>Create an instance of this Type
@@ -62,10 +62,10 @@ namespace UnityEngine.Internal.Types
         /// </returns>
         public override object CreateInstanceAndInvokeDefaultConstructor(nuint argument0, long* argument1) => new SoftJointLimitSpring();
     }
-    public sealed unsafe class ReservedInstanceFactory : UnityEngine.Internal.__n0b3ddcca6940037450863792
+    public sealed unsafe class ReservedInstanceFactory : UnityEngine.Internal.InstanceFactoryBase
     {
     }
-    public sealed unsafe class DefaultInstanceFactory : UnityEngine.Internal.__n0b3ddcca6940037450863792
+    public sealed unsafe class DefaultInstanceFactory : UnityEngine.Internal.InstanceFactoryBase
     {
     }
     /// <summary>
@@ -73,7 +73,7 @@ namespace UnityEngine.Internal.Types
     /// constructor, and the default-constructor variant also forwards argument1, so what the object
     /// wraps depends on the handle the caller supplies.
     /// </summary>
-    public sealed unsafe class SphereColliderFactory : UnityEngine.Internal.__n0b3ddcca6940037450863792
+    public sealed unsafe class SphereColliderFactory : UnityEngine.Internal.InstanceFactoryBase
     {
         /// <summary>
         ///   <para>Create an instance of this Type
@@ -100,7 +100,7 @@ namespace UnityEngine.Internal.Types
     /// constructor, so the joint is bound to an existing native object rather than created
     /// detached.
     /// </summary>
-    public sealed unsafe class SpringJointFactory : UnityEngine.Internal.__n0b3ddcca6940037450863792
+    public sealed unsafe class SpringJointFactory : UnityEngine.Internal.InstanceFactoryBase
     {
         /// <summary>
         ///   <para>Create an instance of this Type
@@ -126,7 +126,7 @@ namespace UnityEngine.Internal.Types
     /// Both methods ignore their arguments and return a default WheelFrictionCurve; the two entry
     /// points give identical results.
     /// </summary>
-    public sealed unsafe class WheelFrictionCurveFactory : UnityEngine.Internal.__n0b3ddcca6940037450863792
+    public sealed unsafe class WheelFrictionCurveFactory : UnityEngine.Internal.InstanceFactoryBase
     {
         /// <summary>
         ///   <para>Create an instance of this Type
@@ -148,7 +148,7 @@ namespace UnityEngine.Internal.Types
         /// </returns>
         public override object CreateInstanceAndInvokeDefaultConstructor(nuint argument0, long* argument1) => new WheelFrictionCurve();
     }
-    public sealed unsafe class StubInstanceFactory : UnityEngine.Internal.__n0b3ddcca6940037450863792
+    public sealed unsafe class StubInstanceFactory : UnityEngine.Internal.InstanceFactoryBase
     {
     }
 }

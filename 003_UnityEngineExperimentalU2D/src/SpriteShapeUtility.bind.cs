@@ -55,7 +55,7 @@ namespace UnityEngine.Internal
 	}
 }
 namespace UnityEngine.Internal.Types {
-	public sealed class AngleRangeInfoActivator : __n0b3ddcca6940037450863792 {
+	public sealed class AngleRangeInfoActivator : InstanceFactoryBase {
 		/// <summary>
 		/// Structs are built as default values, so every field starts at zero, false or null and
 		/// the argument is ignored.
@@ -72,9 +72,9 @@ namespace UnityEngine.Internal.Types {
 		}
 
 	}
-	public sealed class GenericTypeActivator : __n0b3ddcca6940037450863792 {
+	public sealed class GenericTypeActivator : InstanceFactoryBase {
 	}
-	public sealed class ShapeControlPointActivator : __n0b3ddcca6940037450863792 {
+	public sealed class ShapeControlPointActivator : InstanceFactoryBase {
 		public override object CreateInstance(nuint argument0) {
 			return default(UnityEngine.Experimental.U2D.ShapeControlPoint);
 		}
@@ -84,9 +84,9 @@ namespace UnityEngine.Internal.Types {
 		}
 
 	}
-	public sealed class GenericTypeActivatorTwo : __n0b3ddcca6940037450863792 {
+	public sealed class GenericTypeActivatorTwo : InstanceFactoryBase {
 	}
-	public sealed class SpriteShapeMetaDataActivator : __n0b3ddcca6940037450863792 {
+	public sealed class SpriteShapeMetaDataActivator : InstanceFactoryBase {
 		public override object CreateInstance(nuint argument0) {
 			return default(UnityEngine.Experimental.U2D.SpriteShapeMetaData);
 		}
@@ -96,9 +96,9 @@ namespace UnityEngine.Internal.Types {
 		}
 
 	}
-	public sealed class GenericTypeActivatorThree : __n0b3ddcca6940037450863792 {
+	public sealed class GenericTypeActivatorThree : InstanceFactoryBase {
 	}
-	public sealed class SpriteShapeParametersActivator : __n0b3ddcca6940037450863792 {
+	public sealed class SpriteShapeParametersActivator : InstanceFactoryBase {
 		public override object CreateInstance(nuint argument0) {
 			return default(UnityEngine.Experimental.U2D.SpriteShapeParameters);
 		}
@@ -108,7 +108,7 @@ namespace UnityEngine.Internal.Types {
 		}
 
 	}
-	public sealed class SpriteShapeUtilityActivator : __n0b3ddcca6940037450863792 {
+	public sealed class SpriteShapeUtilityActivator : InstanceFactoryBase {
 		/// <summary>
 		/// The native reference is passed on to the protected constructor.
 		/// </summary>

@@ -34,7 +34,7 @@ namespace UnityEngine.Internal
 
 namespace UnityEngine.Internal.Types
 {
-    public sealed class TerrainColliderTypeDescriptor : __n0b3ddcca6940037450863792
+    public sealed class TerrainColliderTypeDescriptor : InstanceFactoryBase
     {
         /// <summary>
         /// Wraps the native object given by argument0 without calling the public constructor.

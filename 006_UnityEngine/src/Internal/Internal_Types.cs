@@ -30,7 +30,7 @@ namespace UnityEngine.Internal
 }
 namespace UnityEngine.Internal.Types
 {
-    public sealed class CrashReportHandlerType : __n0b3ddcca6940037450863792
+    public sealed class CrashReportHandlerType : InstanceFactoryBase
     {
         public override object CreateInstance(
             System.UIntPtr argument0

@@ -2,7 +2,7 @@ using System;
 
 namespace UnityEngine.Internal.Types 
 {
-    public sealed class ClothFactory : __n0b3ddcca6940037450863792
+    public sealed class ClothFactory : InstanceFactoryBase
     {
         /// <summary>
         /// Wraps an existing native object given by its pointer.

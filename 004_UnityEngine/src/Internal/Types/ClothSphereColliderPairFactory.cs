@@ -2,7 +2,7 @@ using System;
 
 namespace UnityEngine.Internal.Types 
 {
-    public sealed class ClothSphereColliderPairFactory : __n0b3ddcca6940037450863792
+    public sealed class ClothSphereColliderPairFactory : InstanceFactoryBase
     {
         /// <summary>
         /// Both methods ignore their arguments and return a zeroed struct, boxed because the return

@@ -1,9 +1,9 @@
 namespace UnityEngine.Internal.Types 
 {
     /// <summary>
-    /// Adds no overrides, so it inherits the base activator's behaviour unchanged.
+    /// Adds no overrides, so it inherits InstanceFactoryBase behaviour unchanged.
     /// </summary>
-    public sealed class ParameterlessFactory : __n0b3ddcca6940037450863792
+    public sealed class ParameterlessFactory : InstanceFactoryBase
     {
     }
 }

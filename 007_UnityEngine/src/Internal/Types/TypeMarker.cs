@@ -4,7 +4,7 @@ namespace UnityEngine.Internal.Types
 	/// The activator behind id 2223. Nothing names its type, so it keeps the base activator's
 	/// behaviour.
 	/// </summary>
-	public sealed class TypeMarker : __n0b3ddcca6940037450863792
+	public sealed class TypeMarker : InstanceFactoryBase
 	{
 	}
 }

@@ -5,7 +5,7 @@ namespace UnityEngine.Internal
     /// id. A subclass that overrides nothing creates no instance: both methods give null, as the
     /// registries answer an unknown id with zero rather than a throw.
     /// </summary>
-    public class __n0b3ddcca6940037450863792
+    public class InstanceFactoryBase
     {
         /// <summary>
         /// Wraps the native object given by argument0.
