@@ -45,7 +45,7 @@ namespace UnityEngine
 		/// </summary>
 		public static unsafe long GetTerrainDataHandle(long instance, long* args)
         {
-            return WinRTBridge.GCHandledObjects.ObjectToGCHandle((object)((TerrainCollider)WinRTBridge.GCHandledObjects.GCHandleToObject((instance))).terrainData);
+            return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((TerrainCollider)WinRTBridge.GCHandledObjects.GCHandleToObject((instance))).terrainData);
         }
 
         /// <summary>

@@ -14,7 +14,7 @@ namespace UnityEngine.Internal
 		/// </summary>
 		public unsafe static long NetworkIdentitySetTrimExcess(long instance, long* args)
 		{
-			((HashSet<global::UnityEngine.Networking.NetworkIdentity>)(object)GCHandledObjects.GCHandleToObject(instance)).TrimExcess();
+			((HashSet<global::UnityEngine.Networking.NetworkIdentity>)GCHandledObjects.GCHandleToObject(instance)).TrimExcess();
 			return -1;
 		}
 
@@ -24,7 +24,7 @@ namespace UnityEngine.Internal
 		/// </summary>
 		public unsafe static long NetworkIdentitySetUnionWith(long instance, long* args)
 		{
-			((HashSet<global::UnityEngine.Networking.NetworkIdentity>)(object)GCHandledObjects.GCHandleToObject(instance)).UnionWith((global::System.Collections.Generic.IEnumerable<global::UnityEngine.Networking.NetworkIdentity>)(object)GCHandledObjects.GCHandleToObject(args[0]));
+			((HashSet<global::UnityEngine.Networking.NetworkIdentity>)GCHandledObjects.GCHandleToObject(instance)).UnionWith((global::System.Collections.Generic.IEnumerable<global::UnityEngine.Networking.NetworkIdentity>)GCHandledObjects.GCHandleToObject(args[0]));
 			return -1;
 		}
 
@@ -33,7 +33,7 @@ namespace UnityEngine.Internal
 		/// </summary>
 		public unsafe static long NetworkInstanceIdSetClear(long instance, long* args)
 		{
-			((HashSet<global::UnityEngine.Networking.NetworkInstanceId>)(object)GCHandledObjects.GCHandleToObject(instance)).Clear();
+			((HashSet<global::UnityEngine.Networking.NetworkInstanceId>)GCHandledObjects.GCHandleToObject(instance)).Clear();
 			return -1;
 		}
 
@@ -44,7 +44,7 @@ namespace UnityEngine.Internal
 		/// </summary>
 		public unsafe static long NetworkInstanceIdSetCopyTo(long instance, long* args)
 		{
-			((HashSet<global::UnityEngine.Networking.NetworkInstanceId>)(object)GCHandledObjects.GCHandleToObject(instance)).CopyTo((global::UnityEngine.Networking.NetworkInstanceId[])(object)GCHandledObjects.GCHandleToPinnedArrayObject(args[0]));
+			((HashSet<global::UnityEngine.Networking.NetworkInstanceId>)GCHandledObjects.GCHandleToObject(instance)).CopyTo((global::UnityEngine.Networking.NetworkInstanceId[])GCHandledObjects.GCHandleToPinnedArrayObject(args[0]));
 			return -1;
 		}
 
@@ -55,7 +55,7 @@ namespace UnityEngine.Internal
 		/// </summary>
 		public unsafe static long NetworkInstanceIdSetCopyToIndex(long instance, long* args)
 		{
-			((HashSet<global::UnityEngine.Networking.NetworkInstanceId>)(object)GCHandledObjects.GCHandleToObject(instance)).CopyTo((global::UnityEngine.Networking.NetworkInstanceId[])(object)GCHandledObjects.GCHandleToPinnedArrayObject(args[0]), (int)args[1]);
+			((HashSet<global::UnityEngine.Networking.NetworkInstanceId>)GCHandledObjects.GCHandleToObject(instance)).CopyTo((global::UnityEngine.Networking.NetworkInstanceId[])GCHandledObjects.GCHandleToPinnedArrayObject(args[0]), (int)args[1]);
 			return -1;
 		}
 
@@ -67,7 +67,7 @@ namespace UnityEngine.Internal
 		/// </summary>
 		public unsafe static long NetworkInstanceIdSetCopyToIndexCount(long instance, long* args)
 		{
-			((HashSet<global::UnityEngine.Networking.NetworkInstanceId>)(object)GCHandledObjects.GCHandleToObject(instance)).CopyTo((global::UnityEngine.Networking.NetworkInstanceId[])(object)GCHandledObjects.GCHandleToPinnedArrayObject(args[0]), (int)args[1], (int)args[2]);
+			((HashSet<global::UnityEngine.Networking.NetworkInstanceId>)GCHandledObjects.GCHandleToObject(instance)).CopyTo((global::UnityEngine.Networking.NetworkInstanceId[])GCHandledObjects.GCHandleToPinnedArrayObject(args[0]), (int)args[1], (int)args[2]);
 			return -1;
 		}
 
@@ -77,7 +77,7 @@ namespace UnityEngine.Internal
 		/// </summary>
 		public unsafe static long NetworkInstanceIdSetExceptWith(long instance, long* args)
 		{
-			((HashSet<global::UnityEngine.Networking.NetworkInstanceId>)(object)GCHandledObjects.GCHandleToObject(instance)).ExceptWith((global::System.Collections.Generic.IEnumerable<global::UnityEngine.Networking.NetworkInstanceId>)(object)GCHandledObjects.GCHandleToObject(args[0]));
+			((HashSet<global::UnityEngine.Networking.NetworkInstanceId>)GCHandledObjects.GCHandleToObject(instance)).ExceptWith((global::System.Collections.Generic.IEnumerable<global::UnityEngine.Networking.NetworkInstanceId>)GCHandledObjects.GCHandleToObject(args[0]));
 			return -1;
 		}
 
@@ -87,7 +87,7 @@ namespace UnityEngine.Internal
 		/// </summary>
 		public unsafe static long GetNetworkInstanceIdSetComparer(long instance, long* args)
 		{
-			return GCHandledObjects.ObjectToGCHandle((object)((HashSet<global::UnityEngine.Networking.NetworkInstanceId>)(object)GCHandledObjects.GCHandleToObject(instance)).Comparer);
+			return GCHandledObjects.ObjectToGCHandle(((HashSet<global::UnityEngine.Networking.NetworkInstanceId>)GCHandledObjects.GCHandleToObject(instance)).Comparer);
 		}
 
 		public unsafe static long GetNetworkInstanceIdSetCount(long instance, long* args)
@@ -95,7 +95,7 @@ namespace UnityEngine.Internal
 			// Count is boxed and returned as a new handle, so the native side must resolve the
 			// handle to read the number. The returned value is not the count itself. An empty set
 			// still yields a valid handle, to a boxed 0.
-			return GCHandledObjects.ObjectToGCHandle((object)((HashSet<global::UnityEngine.Networking.NetworkInstanceId>)(object)GCHandledObjects.GCHandleToObject(instance)).Count);
+			return GCHandledObjects.ObjectToGCHandle(((HashSet<global::UnityEngine.Networking.NetworkInstanceId>)GCHandledObjects.GCHandleToObject(instance)).Count);
 		}
 
 		/// <summary>
@@ -105,7 +105,7 @@ namespace UnityEngine.Internal
 		/// </summary>
 		public unsafe static long NetworkInstanceIdSetGetEnumerator(long instance, long* args)
 		{
-			return GCHandledObjects.ObjectToGCHandle((object) ((HashSet<global::UnityEngine.Networking.NetworkInstanceId>)(object)GCHandledObjects.GCHandleToObject(instance)).GetEnumerator());
+			return GCHandledObjects.ObjectToGCHandle(((HashSet<global::UnityEngine.Networking.NetworkInstanceId>)GCHandledObjects.GCHandleToObject(instance)).GetEnumerator());
 		}
 
 		/// <summary>
@@ -113,7 +113,7 @@ namespace UnityEngine.Internal
 		/// </summary>
 		public unsafe static long NetworkInstanceIdSetIntersectWith(long instance, long* args)
 		{
-			((HashSet<global::UnityEngine.Networking.NetworkInstanceId>)(object)GCHandledObjects.GCHandleToObject(instance)).IntersectWith((global::System.Collections.Generic.IEnumerable<global::UnityEngine.Networking.NetworkInstanceId>)(object)GCHandledObjects.GCHandleToObject(args[0]));
+			((HashSet<global::UnityEngine.Networking.NetworkInstanceId>)GCHandledObjects.GCHandleToObject(instance)).IntersectWith((global::System.Collections.Generic.IEnumerable<global::UnityEngine.Networking.NetworkInstanceId>)GCHandledObjects.GCHandleToObject(args[0]));
 			return -1;
 		}
 
@@ -124,7 +124,7 @@ namespace UnityEngine.Internal
 		/// </summary>
 		public unsafe static long NetworkInstanceIdSetIsProperSubsetOf(long instance, long* args)
 		{
-			return GCHandledObjects.ObjectToGCHandle((object)((HashSet<global::UnityEngine.Networking.NetworkInstanceId>)(object)GCHandledObjects.GCHandleToObject(instance)).IsProperSubsetOf((global::System.Collections.Generic.IEnumerable<global::UnityEngine.Networking.NetworkInstanceId>)(object)GCHandledObjects.GCHandleToObject(args[0])));
+			return GCHandledObjects.ObjectToGCHandle(((HashSet<global::UnityEngine.Networking.NetworkInstanceId>)GCHandledObjects.GCHandleToObject(instance)).IsProperSubsetOf((global::System.Collections.Generic.IEnumerable<global::UnityEngine.Networking.NetworkInstanceId>)GCHandledObjects.GCHandleToObject(args[0])));
 		}
 
 		/// <summary>
@@ -133,7 +133,7 @@ namespace UnityEngine.Internal
 		/// </summary>
 		public unsafe static long NetworkInstanceIdSetIsProperSupersetOf(long instance, long* args)
 		{
-			return GCHandledObjects.ObjectToGCHandle((object)((HashSet<global::UnityEngine.Networking.NetworkInstanceId>)(object)GCHandledObjects.GCHandleToObject(instance)).IsProperSupersetOf((global::System.Collections.Generic.IEnumerable<global::UnityEngine.Networking.NetworkInstanceId>)(object)GCHandledObjects.GCHandleToObject(args[0])));
+			return GCHandledObjects.ObjectToGCHandle(((HashSet<global::UnityEngine.Networking.NetworkInstanceId>)GCHandledObjects.GCHandleToObject(instance)).IsProperSupersetOf((global::System.Collections.Generic.IEnumerable<global::UnityEngine.Networking.NetworkInstanceId>)GCHandledObjects.GCHandleToObject(args[0])));
 		}
 
 		/// <summary>
@@ -142,12 +142,12 @@ namespace UnityEngine.Internal
 		/// </summary>
 		public unsafe static long NetworkInstanceIdSetIsSubsetOf(long instance, long* args)
 		{
-			return GCHandledObjects.ObjectToGCHandle((object)((HashSet<global::UnityEngine.Networking.NetworkInstanceId>)(object)GCHandledObjects.GCHandleToObject(instance)).IsSubsetOf((global::System.Collections.Generic.IEnumerable<global::UnityEngine.Networking.NetworkInstanceId>)(object)GCHandledObjects.GCHandleToObject(args[0])));
+			return GCHandledObjects.ObjectToGCHandle(((HashSet<global::UnityEngine.Networking.NetworkInstanceId>)GCHandledObjects.GCHandleToObject(instance)).IsSubsetOf((global::System.Collections.Generic.IEnumerable<global::UnityEngine.Networking.NetworkInstanceId>)GCHandledObjects.GCHandleToObject(args[0])));
 		}
 
 		public unsafe static long NetworkInstanceIdSetIsSupersetOf(long instance, long* args)
 		{
-			return GCHandledObjects.ObjectToGCHandle((object)((HashSet<global::UnityEngine.Networking.NetworkInstanceId>)(object)GCHandledObjects.GCHandleToObject(instance)).IsSupersetOf((global::System.Collections.Generic.IEnumerable<global::UnityEngine.Networking.NetworkInstanceId>)(object)GCHandledObjects.GCHandleToObject(args[0])));
+			return GCHandledObjects.ObjectToGCHandle(((HashSet<global::UnityEngine.Networking.NetworkInstanceId>)GCHandledObjects.GCHandleToObject(instance)).IsSupersetOf((global::System.Collections.Generic.IEnumerable<global::UnityEngine.Networking.NetworkInstanceId>)GCHandledObjects.GCHandleToObject(args[0])));
 		}
 
 		/// <summary>
@@ -156,7 +156,7 @@ namespace UnityEngine.Internal
 		/// </summary>
 		public unsafe static long NetworkInstanceIdSetOverlaps(long instance, long* args)
 		{
-			return GCHandledObjects.ObjectToGCHandle((object)((HashSet<global::UnityEngine.Networking.NetworkInstanceId>)(object)GCHandledObjects.GCHandleToObject(instance)).Overlaps((global::System.Collections.Generic.IEnumerable<global::UnityEngine.Networking.NetworkInstanceId>)(object)GCHandledObjects.GCHandleToObject(args[0])));
+			return GCHandledObjects.ObjectToGCHandle(((HashSet<global::UnityEngine.Networking.NetworkInstanceId>)GCHandledObjects.GCHandleToObject(instance)).Overlaps((global::System.Collections.Generic.IEnumerable<global::UnityEngine.Networking.NetworkInstanceId>)GCHandledObjects.GCHandleToObject(args[0])));
 		}
 
 		/// <summary>
@@ -166,7 +166,7 @@ namespace UnityEngine.Internal
 		/// </summary>
 		public unsafe static long NetworkInstanceIdSetRemoveWhere(long instance, long* args)
 		{
-			return GCHandledObjects.ObjectToGCHandle((object)((HashSet<global::UnityEngine.Networking.NetworkInstanceId>)(object)GCHandledObjects.GCHandleToObject(instance)).RemoveWhere((global::System.Predicate<global::UnityEngine.Networking.NetworkInstanceId>)(object)GCHandledObjects.GCHandleToObject(args[0])));
+			return GCHandledObjects.ObjectToGCHandle(((HashSet<global::UnityEngine.Networking.NetworkInstanceId>)GCHandledObjects.GCHandleToObject(instance)).RemoveWhere((global::System.Predicate<global::UnityEngine.Networking.NetworkInstanceId>)GCHandledObjects.GCHandleToObject(args[0])));
 		}
 
 		/// <summary>
@@ -175,7 +175,7 @@ namespace UnityEngine.Internal
 		/// </summary>
 		public unsafe static long NetworkInstanceIdSetSetEquals(long instance, long* args)
 		{
-			return GCHandledObjects.ObjectToGCHandle((object)((HashSet<global::UnityEngine.Networking.NetworkInstanceId>)(object)GCHandledObjects.GCHandleToObject(instance)).SetEquals((global::System.Collections.Generic.IEnumerable<global::UnityEngine.Networking.NetworkInstanceId>)(object)GCHandledObjects.GCHandleToObject(args[0])));
+			return GCHandledObjects.ObjectToGCHandle(((HashSet<global::UnityEngine.Networking.NetworkInstanceId>)GCHandledObjects.GCHandleToObject(instance)).SetEquals((global::System.Collections.Generic.IEnumerable<global::UnityEngine.Networking.NetworkInstanceId>)GCHandledObjects.GCHandleToObject(args[0])));
 		}
 
 		/// <summary>
@@ -184,7 +184,7 @@ namespace UnityEngine.Internal
 		/// </summary>
 		public unsafe static long NetworkInstanceIdSetSymmetricExceptWith(long instance, long* args)
 		{
-			((HashSet<global::UnityEngine.Networking.NetworkInstanceId>)(object)GCHandledObjects.GCHandleToObject(instance)).SymmetricExceptWith((global::System.Collections.Generic.IEnumerable<global::UnityEngine.Networking.NetworkInstanceId>)(object)GCHandledObjects.GCHandleToObject(args[0]));
+			((HashSet<global::UnityEngine.Networking.NetworkInstanceId>)GCHandledObjects.GCHandleToObject(instance)).SymmetricExceptWith((global::System.Collections.Generic.IEnumerable<global::UnityEngine.Networking.NetworkInstanceId>)GCHandledObjects.GCHandleToObject(args[0]));
 			return -1;
 		}
 
@@ -194,13 +194,13 @@ namespace UnityEngine.Internal
 		/// </summary>
 		public unsafe static long NetworkInstanceIdSetTrimExcess(long instance, long* args)
 		{
-			((HashSet<global::UnityEngine.Networking.NetworkInstanceId>)(object)GCHandledObjects.GCHandleToObject(instance)).TrimExcess();
+			((HashSet<global::UnityEngine.Networking.NetworkInstanceId>)GCHandledObjects.GCHandleToObject(instance)).TrimExcess();
 			return -1;
 		}
 
 		public unsafe static long NetworkInstanceIdSetUnionWith(long instance, long* args)
 		{
-			((HashSet<global::UnityEngine.Networking.NetworkInstanceId>)(object)GCHandledObjects.GCHandleToObject(instance)).UnionWith((global::System.Collections.Generic.IEnumerable<global::UnityEngine.Networking.NetworkInstanceId>)(object)GCHandledObjects.GCHandleToObject(args[0]));
+			((HashSet<global::UnityEngine.Networking.NetworkInstanceId>)GCHandledObjects.GCHandleToObject(instance)).UnionWith((global::System.Collections.Generic.IEnumerable<global::UnityEngine.Networking.NetworkInstanceId>)GCHandledObjects.GCHandleToObject(args[0]));
 			return -1;
 		}
 
@@ -210,12 +210,12 @@ namespace UnityEngine.Internal
 		/// </summary>
 		public unsafe static long ProductDefinitionSetAdd(long instance, long* args)
 		{
-			return GCHandledObjects.ObjectToGCHandle((object)((HashSet<global::UnityEngine.Purchasing.ProductDefinition>)(object)GCHandledObjects.GCHandleToObject(instance)).Add((global::UnityEngine.Purchasing.ProductDefinition)(object)GCHandledObjects.GCHandleToObject(args[0])));
+			return GCHandledObjects.ObjectToGCHandle(((HashSet<global::UnityEngine.Purchasing.ProductDefinition>)GCHandledObjects.GCHandleToObject(instance)).Add((global::UnityEngine.Purchasing.ProductDefinition)GCHandledObjects.GCHandleToObject(args[0])));
 		}
 
 		public unsafe static long ProductDefinitionSetClear(long instance, long* args)
 		{
-			((HashSet<global::UnityEngine.Purchasing.ProductDefinition>)(object)GCHandledObjects.GCHandleToObject(instance)).Clear();
+			((HashSet<global::UnityEngine.Purchasing.ProductDefinition>)GCHandledObjects.GCHandleToObject(instance)).Clear();
 			return -1;
 		}
 
@@ -225,18 +225,18 @@ namespace UnityEngine.Internal
 		/// </summary>
 		public unsafe static long ProductDefinitionSetContains(long instance, long* args)
 		{
-			return GCHandledObjects.ObjectToGCHandle((object)((HashSet<global::UnityEngine.Purchasing.ProductDefinition>)(object)GCHandledObjects.GCHandleToObject(instance)).Contains((global::UnityEngine.Purchasing.ProductDefinition)(object)GCHandledObjects.GCHandleToObject(args[0])));
+			return GCHandledObjects.ObjectToGCHandle(((HashSet<global::UnityEngine.Purchasing.ProductDefinition>)GCHandledObjects.GCHandleToObject(instance)).Contains((global::UnityEngine.Purchasing.ProductDefinition)GCHandledObjects.GCHandleToObject(args[0])));
 		}
 
 		public unsafe static long ProductDefinitionSetCopyTo(long instance, long* args)
 		{
-			((HashSet<global::UnityEngine.Purchasing.ProductDefinition>)(object)GCHandledObjects.GCHandleToObject(instance)).CopyTo((global::UnityEngine.Purchasing.ProductDefinition[])(object)GCHandledObjects.GCHandleToPinnedArrayObject(args[0]));
+			((HashSet<global::UnityEngine.Purchasing.ProductDefinition>)GCHandledObjects.GCHandleToObject(instance)).CopyTo((global::UnityEngine.Purchasing.ProductDefinition[])GCHandledObjects.GCHandleToPinnedArrayObject(args[0]));
 			return -1;
 		}
 
 		public unsafe static long ProductDefinitionSetCopyToIndex(long instance, long* args)
 		{
-			((HashSet<global::UnityEngine.Purchasing.ProductDefinition>)(object)GCHandledObjects.GCHandleToObject(instance)).CopyTo((global::UnityEngine.Purchasing.ProductDefinition[])(object)GCHandledObjects.GCHandleToPinnedArrayObject(args[0]), (int)args[1]);
+			((HashSet<global::UnityEngine.Purchasing.ProductDefinition>)GCHandledObjects.GCHandleToObject(instance)).CopyTo((global::UnityEngine.Purchasing.ProductDefinition[])GCHandledObjects.GCHandleToPinnedArrayObject(args[0]), (int)args[1]);
 			return -1;
 		}
 
@@ -246,60 +246,60 @@ namespace UnityEngine.Internal
 		/// </summary>
 		public unsafe static long ProductDefinitionSetCopyToIndexCount(long instance, long* args)
 		{
-			((HashSet<global::UnityEngine.Purchasing.ProductDefinition>)(object)GCHandledObjects.GCHandleToObject(instance)).CopyTo((global::UnityEngine.Purchasing.ProductDefinition[])(object)GCHandledObjects.GCHandleToPinnedArrayObject(args[0]), (int)args[1], (int)args[2]);
+			((HashSet<global::UnityEngine.Purchasing.ProductDefinition>)GCHandledObjects.GCHandleToObject(instance)).CopyTo((global::UnityEngine.Purchasing.ProductDefinition[])GCHandledObjects.GCHandleToPinnedArrayObject(args[0]), (int)args[1], (int)args[2]);
 			return -1;
 		}
 
 		public unsafe static long ProductDefinitionSetExceptWith(long instance, long* args)
 		{
-			((HashSet<global::UnityEngine.Purchasing.ProductDefinition>)(object)GCHandledObjects.GCHandleToObject(instance)).ExceptWith((global::System.Collections.Generic.IEnumerable<global::UnityEngine.Purchasing.ProductDefinition>)(object)GCHandledObjects.GCHandleToObject(args[0]));
+			((HashSet<global::UnityEngine.Purchasing.ProductDefinition>)GCHandledObjects.GCHandleToObject(instance)).ExceptWith((global::System.Collections.Generic.IEnumerable<global::UnityEngine.Purchasing.ProductDefinition>)GCHandledObjects.GCHandleToObject(args[0]));
 			return -1;
 		}
 
 		public unsafe static long GetProductDefinitionSetComparer(long instance, long* args)
 		{
-			return GCHandledObjects.ObjectToGCHandle((object)((HashSet<global::UnityEngine.Purchasing.ProductDefinition>)(object)GCHandledObjects.GCHandleToObject(instance)).Comparer);
+			return GCHandledObjects.ObjectToGCHandle(((HashSet<global::UnityEngine.Purchasing.ProductDefinition>)GCHandledObjects.GCHandleToObject(instance)).Comparer);
 		}
 
 		public unsafe static long GetProductDefinitionSetCount(long instance, long* args)
 		{
-			return GCHandledObjects.ObjectToGCHandle((object)((HashSet<global::UnityEngine.Purchasing.ProductDefinition>)(object)GCHandledObjects.GCHandleToObject(instance)).Count);
+			return GCHandledObjects.ObjectToGCHandle(((HashSet<global::UnityEngine.Purchasing.ProductDefinition>)GCHandledObjects.GCHandleToObject(instance)).Count);
 		}
 
 		public unsafe static long ProductDefinitionSetGetEnumerator(long instance, long* args)
 		{
-			return GCHandledObjects.ObjectToGCHandle((object) ((HashSet<global::UnityEngine.Purchasing.ProductDefinition>)(object)GCHandledObjects.GCHandleToObject(instance)).GetEnumerator());
+			return GCHandledObjects.ObjectToGCHandle(((HashSet<global::UnityEngine.Purchasing.ProductDefinition>)GCHandledObjects.GCHandleToObject(instance)).GetEnumerator());
 		}
 
 		public unsafe static long ProductDefinitionSetIntersectWith(long instance, long* args)
 		{
-			((HashSet<global::UnityEngine.Purchasing.ProductDefinition>)(object)GCHandledObjects.GCHandleToObject(instance)).IntersectWith((global::System.Collections.Generic.IEnumerable<global::UnityEngine.Purchasing.ProductDefinition>)(object)GCHandledObjects.GCHandleToObject(args[0]));
+			((HashSet<global::UnityEngine.Purchasing.ProductDefinition>)GCHandledObjects.GCHandleToObject(instance)).IntersectWith((global::System.Collections.Generic.IEnumerable<global::UnityEngine.Purchasing.ProductDefinition>)GCHandledObjects.GCHandleToObject(args[0]));
 			return -1;
 		}
 
 		public unsafe static long ProductDefinitionSetIsProperSubsetOf(long instance, long* args)
 		{
-			return GCHandledObjects.ObjectToGCHandle((object)((HashSet<global::UnityEngine.Purchasing.ProductDefinition>)(object)GCHandledObjects.GCHandleToObject(instance)).IsProperSubsetOf((global::System.Collections.Generic.IEnumerable<global::UnityEngine.Purchasing.ProductDefinition>)(object)GCHandledObjects.GCHandleToObject(args[0])));
+			return GCHandledObjects.ObjectToGCHandle(((HashSet<global::UnityEngine.Purchasing.ProductDefinition>)GCHandledObjects.GCHandleToObject(instance)).IsProperSubsetOf((global::System.Collections.Generic.IEnumerable<global::UnityEngine.Purchasing.ProductDefinition>)GCHandledObjects.GCHandleToObject(args[0])));
 		}
 
 		public unsafe static long ProductDefinitionSetIsProperSupersetOf(long instance, long* args)
 		{
-			return GCHandledObjects.ObjectToGCHandle((object)((HashSet<global::UnityEngine.Purchasing.ProductDefinition>)(object)GCHandledObjects.GCHandleToObject(instance)).IsProperSupersetOf((global::System.Collections.Generic.IEnumerable<global::UnityEngine.Purchasing.ProductDefinition>)(object)GCHandledObjects.GCHandleToObject(args[0])));
+			return GCHandledObjects.ObjectToGCHandle(((HashSet<global::UnityEngine.Purchasing.ProductDefinition>)GCHandledObjects.GCHandleToObject(instance)).IsProperSupersetOf((global::System.Collections.Generic.IEnumerable<global::UnityEngine.Purchasing.ProductDefinition>)GCHandledObjects.GCHandleToObject(args[0])));
 		}
 
 		public unsafe static long ProductDefinitionSetIsSubsetOf(long instance, long* args)
 		{
-			return GCHandledObjects.ObjectToGCHandle((object)((HashSet<global::UnityEngine.Purchasing.ProductDefinition>)(object)GCHandledObjects.GCHandleToObject(instance)).IsSubsetOf((global::System.Collections.Generic.IEnumerable<global::UnityEngine.Purchasing.ProductDefinition>)(object)GCHandledObjects.GCHandleToObject(args[0])));
+			return GCHandledObjects.ObjectToGCHandle(((HashSet<global::UnityEngine.Purchasing.ProductDefinition>)GCHandledObjects.GCHandleToObject(instance)).IsSubsetOf((global::System.Collections.Generic.IEnumerable<global::UnityEngine.Purchasing.ProductDefinition>)GCHandledObjects.GCHandleToObject(args[0])));
 		}
 
 		public unsafe static long ProductDefinitionSetIsSupersetOf(long instance, long* args)
 		{
-			return GCHandledObjects.ObjectToGCHandle((object)((HashSet<global::UnityEngine.Purchasing.ProductDefinition>)(object)GCHandledObjects.GCHandleToObject(instance)).IsSupersetOf((global::System.Collections.Generic.IEnumerable<global::UnityEngine.Purchasing.ProductDefinition>)(object)GCHandledObjects.GCHandleToObject(args[0])));
+			return GCHandledObjects.ObjectToGCHandle(((HashSet<global::UnityEngine.Purchasing.ProductDefinition>)GCHandledObjects.GCHandleToObject(instance)).IsSupersetOf((global::System.Collections.Generic.IEnumerable<global::UnityEngine.Purchasing.ProductDefinition>)GCHandledObjects.GCHandleToObject(args[0])));
 		}
 
 		public unsafe static long ProductDefinitionSetOverlaps(long instance, long* args)
 		{
-			return GCHandledObjects.ObjectToGCHandle((object)((HashSet<global::UnityEngine.Purchasing.ProductDefinition>)(object)GCHandledObjects.GCHandleToObject(instance)).Overlaps((global::System.Collections.Generic.IEnumerable<global::UnityEngine.Purchasing.ProductDefinition>)(object)GCHandledObjects.GCHandleToObject(args[0])));
+			return GCHandledObjects.ObjectToGCHandle(((HashSet<global::UnityEngine.Purchasing.ProductDefinition>)GCHandledObjects.GCHandleToObject(instance)).Overlaps((global::System.Collections.Generic.IEnumerable<global::UnityEngine.Purchasing.ProductDefinition>)GCHandledObjects.GCHandleToObject(args[0])));
 		}
 
 		/// <summary>
@@ -308,7 +308,7 @@ namespace UnityEngine.Internal
 		/// </summary>
 		public unsafe static long ProductDefinitionSetRemove(long instance, long* args)
 		{
-			return GCHandledObjects.ObjectToGCHandle((object)((HashSet<global::UnityEngine.Purchasing.ProductDefinition>)(object)GCHandledObjects.GCHandleToObject(instance)).Remove((global::UnityEngine.Purchasing.ProductDefinition)(object)GCHandledObjects.GCHandleToObject(args[0])));
+			return GCHandledObjects.ObjectToGCHandle(((HashSet<global::UnityEngine.Purchasing.ProductDefinition>)GCHandledObjects.GCHandleToObject(instance)).Remove((global::UnityEngine.Purchasing.ProductDefinition)GCHandledObjects.GCHandleToObject(args[0])));
 		}
 
 		/// <summary>
@@ -317,29 +317,29 @@ namespace UnityEngine.Internal
 		/// </summary>
 		public unsafe static long ProductDefinitionSetRemoveWhere(long instance, long* args)
 		{
-			return GCHandledObjects.ObjectToGCHandle((object)((HashSet<global::UnityEngine.Purchasing.ProductDefinition>)(object)GCHandledObjects.GCHandleToObject(instance)).RemoveWhere((global::System.Predicate<global::UnityEngine.Purchasing.ProductDefinition>)(object)GCHandledObjects.GCHandleToObject(args[0])));
+			return GCHandledObjects.ObjectToGCHandle(((HashSet<global::UnityEngine.Purchasing.ProductDefinition>)GCHandledObjects.GCHandleToObject(instance)).RemoveWhere((global::System.Predicate<global::UnityEngine.Purchasing.ProductDefinition>)GCHandledObjects.GCHandleToObject(args[0])));
 		}
 
 		public unsafe static long ProductDefinitionSetSetEquals(long instance, long* args)
 		{
-			return GCHandledObjects.ObjectToGCHandle((object)((HashSet<global::UnityEngine.Purchasing.ProductDefinition>)(object)GCHandledObjects.GCHandleToObject(instance)).SetEquals((global::System.Collections.Generic.IEnumerable<global::UnityEngine.Purchasing.ProductDefinition>)(object)GCHandledObjects.GCHandleToObject(args[0])));
+			return GCHandledObjects.ObjectToGCHandle(((HashSet<global::UnityEngine.Purchasing.ProductDefinition>)GCHandledObjects.GCHandleToObject(instance)).SetEquals((global::System.Collections.Generic.IEnumerable<global::UnityEngine.Purchasing.ProductDefinition>)GCHandledObjects.GCHandleToObject(args[0])));
 		}
 
 		public unsafe static long ProductDefinitionSetSymmetricExceptWith(long instance, long* args)
 		{
-			((HashSet<global::UnityEngine.Purchasing.ProductDefinition>)(object)GCHandledObjects.GCHandleToObject(instance)).SymmetricExceptWith((global::System.Collections.Generic.IEnumerable<global::UnityEngine.Purchasing.ProductDefinition>)(object)GCHandledObjects.GCHandleToObject(args[0]));
+			((HashSet<global::UnityEngine.Purchasing.ProductDefinition>)GCHandledObjects.GCHandleToObject(instance)).SymmetricExceptWith((global::System.Collections.Generic.IEnumerable<global::UnityEngine.Purchasing.ProductDefinition>)GCHandledObjects.GCHandleToObject(args[0]));
 			return -1;
 		}
 
 		public unsafe static long ProductDefinitionSetTrimExcess(long instance, long* args)
 		{
-			((HashSet<global::UnityEngine.Purchasing.ProductDefinition>)(object)GCHandledObjects.GCHandleToObject(instance)).TrimExcess();
+			((HashSet<global::UnityEngine.Purchasing.ProductDefinition>)GCHandledObjects.GCHandleToObject(instance)).TrimExcess();
 			return -1;
 		}
 
 		public unsafe static long ProductDefinitionSetUnionWith(long instance, long* args)
 		{
-			((HashSet<global::UnityEngine.Purchasing.ProductDefinition>)(object)GCHandledObjects.GCHandleToObject(instance)).UnionWith((global::System.Collections.Generic.IEnumerable<global::UnityEngine.Purchasing.ProductDefinition>)(object)GCHandledObjects.GCHandleToObject(args[0]));
+			((HashSet<global::UnityEngine.Purchasing.ProductDefinition>)GCHandledObjects.GCHandleToObject(instance)).UnionWith((global::System.Collections.Generic.IEnumerable<global::UnityEngine.Purchasing.ProductDefinition>)GCHandledObjects.GCHandleToObject(args[0]));
 			return -1;
 		}
 
@@ -349,12 +349,12 @@ namespace UnityEngine.Internal
 		/// </summary>
 		public unsafe static long ProductSetAdd(long instance, long* args)
 		{
-			return GCHandledObjects.ObjectToGCHandle((object)((HashSet<global::UnityEngine.Purchasing.Product>)(object)GCHandledObjects.GCHandleToObject(instance)).Add((global::UnityEngine.Purchasing.Product)(object)GCHandledObjects.GCHandleToObject(args[0])));
+			return GCHandledObjects.ObjectToGCHandle(((HashSet<global::UnityEngine.Purchasing.Product>)GCHandledObjects.GCHandleToObject(instance)).Add((global::UnityEngine.Purchasing.Product)GCHandledObjects.GCHandleToObject(args[0])));
 		}
 
 		public unsafe static long ProductSetClear(long instance, long* args)
 		{
-			((HashSet<global::UnityEngine.Purchasing.Product>)(object)GCHandledObjects.GCHandleToObject(instance)).Clear();
+			((HashSet<global::UnityEngine.Purchasing.Product>)GCHandledObjects.GCHandleToObject(instance)).Clear();
 			return -1;
 		}
 
@@ -363,18 +363,18 @@ namespace UnityEngine.Internal
 		/// </summary>
 		public unsafe static long ProductSetContains(long instance, long* args)
 		{
-			return GCHandledObjects.ObjectToGCHandle((object)((HashSet<global::UnityEngine.Purchasing.Product>)(object)GCHandledObjects.GCHandleToObject(instance)).Contains((global::UnityEngine.Purchasing.Product)(object)GCHandledObjects.GCHandleToObject(args[0])));
+			return GCHandledObjects.ObjectToGCHandle(((HashSet<global::UnityEngine.Purchasing.Product>)GCHandledObjects.GCHandleToObject(instance)).Contains((global::UnityEngine.Purchasing.Product)GCHandledObjects.GCHandleToObject(args[0])));
 		}
 
 		public unsafe static long ProductSetCopyTo(long instance, long* args)
 		{
-			((HashSet<global::UnityEngine.Purchasing.Product>)(object)GCHandledObjects.GCHandleToObject(instance)).CopyTo((global::UnityEngine.Purchasing.Product[])(object)GCHandledObjects.GCHandleToPinnedArrayObject(args[0]));
+			((HashSet<global::UnityEngine.Purchasing.Product>)GCHandledObjects.GCHandleToObject(instance)).CopyTo((global::UnityEngine.Purchasing.Product[])GCHandledObjects.GCHandleToPinnedArrayObject(args[0]));
 			return -1;
 		}
 
 		public unsafe static long ProductSetCopyToIndex(long instance, long* args)
 		{
-			((HashSet<global::UnityEngine.Purchasing.Product>)(object)GCHandledObjects.GCHandleToObject(instance)).CopyTo((global::UnityEngine.Purchasing.Product[])(object)GCHandledObjects.GCHandleToPinnedArrayObject(args[0]), (int)args[1]);
+			((HashSet<global::UnityEngine.Purchasing.Product>)GCHandledObjects.GCHandleToObject(instance)).CopyTo((global::UnityEngine.Purchasing.Product[])GCHandledObjects.GCHandleToPinnedArrayObject(args[0]), (int)args[1]);
 			return -1;
 		}
 
@@ -384,24 +384,24 @@ namespace UnityEngine.Internal
 		/// </summary>
 		public unsafe static long ProductSetCopyToIndexCount(long instance, long* args)
 		{
-			((HashSet<global::UnityEngine.Purchasing.Product>)(object)GCHandledObjects.GCHandleToObject(instance)).CopyTo((global::UnityEngine.Purchasing.Product[])(object)GCHandledObjects.GCHandleToPinnedArrayObject(args[0]), (int)args[1], (int)args[2]);
+			((HashSet<global::UnityEngine.Purchasing.Product>)GCHandledObjects.GCHandleToObject(instance)).CopyTo((global::UnityEngine.Purchasing.Product[])GCHandledObjects.GCHandleToPinnedArrayObject(args[0]), (int)args[1], (int)args[2]);
 			return -1;
 		}
 
 		public unsafe static long ProductSetExceptWith(long instance, long* args)
 		{
-			((HashSet<global::UnityEngine.Purchasing.Product>)(object)GCHandledObjects.GCHandleToObject(instance)).ExceptWith((global::System.Collections.Generic.IEnumerable<global::UnityEngine.Purchasing.Product>)(object)GCHandledObjects.GCHandleToObject(args[0]));
+			((HashSet<global::UnityEngine.Purchasing.Product>)GCHandledObjects.GCHandleToObject(instance)).ExceptWith((global::System.Collections.Generic.IEnumerable<global::UnityEngine.Purchasing.Product>)GCHandledObjects.GCHandleToObject(args[0]));
 			return -1;
 		}
 
 		public unsafe static long GetProductSetComparer(long instance, long* args)
 		{
-			return GCHandledObjects.ObjectToGCHandle((object)((HashSet<global::UnityEngine.Purchasing.Product>)(object)GCHandledObjects.GCHandleToObject(instance)).Comparer);
+			return GCHandledObjects.ObjectToGCHandle(((HashSet<global::UnityEngine.Purchasing.Product>)GCHandledObjects.GCHandleToObject(instance)).Comparer);
 		}
 
 		public unsafe static long GetProductSetCount(long instance, long* args)
 		{
-			return GCHandledObjects.ObjectToGCHandle((object)((HashSet<global::UnityEngine.Purchasing.Product>)(object)GCHandledObjects.GCHandleToObject(instance)).Count);
+			return GCHandledObjects.ObjectToGCHandle(((HashSet<global::UnityEngine.Purchasing.Product>)GCHandledObjects.GCHandleToObject(instance)).Count);
 		}
 
 		/// <summary>
@@ -409,38 +409,38 @@ namespace UnityEngine.Internal
 		/// </summary>
 		public unsafe static long ProductSetGetEnumerator(long instance, long* args)
 		{
-			return GCHandledObjects.ObjectToGCHandle((object) ((HashSet<global::UnityEngine.Purchasing.Product>)(object)GCHandledObjects.GCHandleToObject(instance)).GetEnumerator());
+			return GCHandledObjects.ObjectToGCHandle(((HashSet<global::UnityEngine.Purchasing.Product>)GCHandledObjects.GCHandleToObject(instance)).GetEnumerator());
 		}
 
 		public unsafe static long ProductSetIntersectWith(long instance, long* args)
 		{
-			((HashSet<global::UnityEngine.Purchasing.Product>)(object)GCHandledObjects.GCHandleToObject(instance)).IntersectWith((global::System.Collections.Generic.IEnumerable<global::UnityEngine.Purchasing.Product>)(object)GCHandledObjects.GCHandleToObject(args[0]));
+			((HashSet<global::UnityEngine.Purchasing.Product>)GCHandledObjects.GCHandleToObject(instance)).IntersectWith((global::System.Collections.Generic.IEnumerable<global::UnityEngine.Purchasing.Product>)GCHandledObjects.GCHandleToObject(args[0]));
 			return -1;
 		}
 
 		public unsafe static long ProductSetIsProperSubsetOf(long instance, long* args)
 		{
-			return GCHandledObjects.ObjectToGCHandle((object)((HashSet<global::UnityEngine.Purchasing.Product>)(object)GCHandledObjects.GCHandleToObject(instance)).IsProperSubsetOf((global::System.Collections.Generic.IEnumerable<global::UnityEngine.Purchasing.Product>)(object)GCHandledObjects.GCHandleToObject(args[0])));
+			return GCHandledObjects.ObjectToGCHandle(((HashSet<global::UnityEngine.Purchasing.Product>)GCHandledObjects.GCHandleToObject(instance)).IsProperSubsetOf((global::System.Collections.Generic.IEnumerable<global::UnityEngine.Purchasing.Product>)GCHandledObjects.GCHandleToObject(args[0])));
 		}
 
 		public unsafe static long ProductSetIsProperSupersetOf(long instance, long* args)
 		{
-			return GCHandledObjects.ObjectToGCHandle((object)((HashSet<global::UnityEngine.Purchasing.Product>)(object)GCHandledObjects.GCHandleToObject(instance)).IsProperSupersetOf((global::System.Collections.Generic.IEnumerable<global::UnityEngine.Purchasing.Product>)(object)GCHandledObjects.GCHandleToObject(args[0])));
+			return GCHandledObjects.ObjectToGCHandle(((HashSet<global::UnityEngine.Purchasing.Product>)GCHandledObjects.GCHandleToObject(instance)).IsProperSupersetOf((global::System.Collections.Generic.IEnumerable<global::UnityEngine.Purchasing.Product>)GCHandledObjects.GCHandleToObject(args[0])));
 		}
 
 		public unsafe static long ProductSetIsSubsetOf(long instance, long* args)
 		{
-			return GCHandledObjects.ObjectToGCHandle((object)((HashSet<global::UnityEngine.Purchasing.Product>)(object)GCHandledObjects.GCHandleToObject(instance)).IsSubsetOf((global::System.Collections.Generic.IEnumerable<global::UnityEngine.Purchasing.Product>)(object)GCHandledObjects.GCHandleToObject(args[0])));
+			return GCHandledObjects.ObjectToGCHandle(((HashSet<global::UnityEngine.Purchasing.Product>)GCHandledObjects.GCHandleToObject(instance)).IsSubsetOf((global::System.Collections.Generic.IEnumerable<global::UnityEngine.Purchasing.Product>)GCHandledObjects.GCHandleToObject(args[0])));
 		}
 
 		public unsafe static long ProductSetIsSupersetOf(long instance, long* args)
 		{
-			return GCHandledObjects.ObjectToGCHandle((object)((HashSet<global::UnityEngine.Purchasing.Product>)(object)GCHandledObjects.GCHandleToObject(instance)).IsSupersetOf((global::System.Collections.Generic.IEnumerable<global::UnityEngine.Purchasing.Product>)(object)GCHandledObjects.GCHandleToObject(args[0])));
+			return GCHandledObjects.ObjectToGCHandle(((HashSet<global::UnityEngine.Purchasing.Product>)GCHandledObjects.GCHandleToObject(instance)).IsSupersetOf((global::System.Collections.Generic.IEnumerable<global::UnityEngine.Purchasing.Product>)GCHandledObjects.GCHandleToObject(args[0])));
 		}
 
 		public unsafe static long ProductSetOverlaps(long instance, long* args)
 		{
-			return GCHandledObjects.ObjectToGCHandle((object)((HashSet<global::UnityEngine.Purchasing.Product>)(object)GCHandledObjects.GCHandleToObject(instance)).Overlaps((global::System.Collections.Generic.IEnumerable<global::UnityEngine.Purchasing.Product>)(object)GCHandledObjects.GCHandleToObject(args[0])));
+			return GCHandledObjects.ObjectToGCHandle(((HashSet<global::UnityEngine.Purchasing.Product>)GCHandledObjects.GCHandleToObject(instance)).Overlaps((global::System.Collections.Generic.IEnumerable<global::UnityEngine.Purchasing.Product>)GCHandledObjects.GCHandleToObject(args[0])));
 		}
 
 		/// <summary>
@@ -448,7 +448,7 @@ namespace UnityEngine.Internal
 		/// </summary>
 		public unsafe static long ProductSetRemove(long instance, long* args)
 		{
-			return GCHandledObjects.ObjectToGCHandle((object)((HashSet<global::UnityEngine.Purchasing.Product>)(object)GCHandledObjects.GCHandleToObject(instance)).Remove((global::UnityEngine.Purchasing.Product)(object)GCHandledObjects.GCHandleToObject(args[0])));
+			return GCHandledObjects.ObjectToGCHandle(((HashSet<global::UnityEngine.Purchasing.Product>)GCHandledObjects.GCHandleToObject(instance)).Remove((global::UnityEngine.Purchasing.Product)GCHandledObjects.GCHandleToObject(args[0])));
 		}
 
 		/// <summary>
@@ -456,12 +456,12 @@ namespace UnityEngine.Internal
 		/// </summary>
 		public unsafe static long ProductSetRemoveWhere(long instance, long* args)
 		{
-			return GCHandledObjects.ObjectToGCHandle((object)((HashSet<global::UnityEngine.Purchasing.Product>)(object)GCHandledObjects.GCHandleToObject(instance)).RemoveWhere((global::System.Predicate<global::UnityEngine.Purchasing.Product>)(object)GCHandledObjects.GCHandleToObject(args[0])));
+			return GCHandledObjects.ObjectToGCHandle(((HashSet<global::UnityEngine.Purchasing.Product>)GCHandledObjects.GCHandleToObject(instance)).RemoveWhere((global::System.Predicate<global::UnityEngine.Purchasing.Product>)GCHandledObjects.GCHandleToObject(args[0])));
 		}
 
 		public unsafe static long ProductSetSetEquals(long instance, long* args)
 		{
-			return GCHandledObjects.ObjectToGCHandle((object)((HashSet<global::UnityEngine.Purchasing.Product>)(object)GCHandledObjects.GCHandleToObject(instance)).SetEquals((global::System.Collections.Generic.IEnumerable<global::UnityEngine.Purchasing.Product>)(object)GCHandledObjects.GCHandleToObject(args[0])));
+			return GCHandledObjects.ObjectToGCHandle(((HashSet<global::UnityEngine.Purchasing.Product>)GCHandledObjects.GCHandleToObject(instance)).SetEquals((global::System.Collections.Generic.IEnumerable<global::UnityEngine.Purchasing.Product>)GCHandledObjects.GCHandleToObject(args[0])));
 		}
 
 		/// <summary>
@@ -470,19 +470,19 @@ namespace UnityEngine.Internal
 		/// </summary>
 		public unsafe static long ProductSetSymmetricExceptWith(long instance, long* args)
 		{
-			((HashSet<global::UnityEngine.Purchasing.Product>)(object)GCHandledObjects.GCHandleToObject(instance)).SymmetricExceptWith((global::System.Collections.Generic.IEnumerable<global::UnityEngine.Purchasing.Product>)(object)GCHandledObjects.GCHandleToObject(args[0]));
+			((HashSet<global::UnityEngine.Purchasing.Product>)GCHandledObjects.GCHandleToObject(instance)).SymmetricExceptWith((global::System.Collections.Generic.IEnumerable<global::UnityEngine.Purchasing.Product>)GCHandledObjects.GCHandleToObject(args[0]));
 			return -1;
 		}
 
 		public unsafe static long ProductSetTrimExcess(long instance, long* args)
 		{
-			((HashSet<global::UnityEngine.Purchasing.Product>)(object)GCHandledObjects.GCHandleToObject(instance)).TrimExcess();
+			((HashSet<global::UnityEngine.Purchasing.Product>)GCHandledObjects.GCHandleToObject(instance)).TrimExcess();
 			return -1;
 		}
 
 		public unsafe static long ProductSetUnionWith(long instance, long* args)
 		{
-			((HashSet<global::UnityEngine.Purchasing.Product>)(object)GCHandledObjects.GCHandleToObject(instance)).UnionWith((global::System.Collections.Generic.IEnumerable<global::UnityEngine.Purchasing.Product>)(object)GCHandledObjects.GCHandleToObject(args[0]));
+			((HashSet<global::UnityEngine.Purchasing.Product>)GCHandledObjects.GCHandleToObject(instance)).UnionWith((global::System.Collections.Generic.IEnumerable<global::UnityEngine.Purchasing.Product>)GCHandledObjects.GCHandleToObject(args[0]));
 			return -1;
 		}
 
@@ -492,7 +492,7 @@ namespace UnityEngine.Internal
 		/// </summary>
 		public unsafe static long DropdownItemListAdd(long instance, long* args)
 		{
-			((List<global::UnityEngine.UI.Dropdown.DropdownItem>)(object)GCHandledObjects.GCHandleToObject(instance)).Add((global::UnityEngine.UI.Dropdown.DropdownItem)(object)GCHandledObjects.GCHandleToObject(args[0]));
+			((List<global::UnityEngine.UI.Dropdown.DropdownItem>)GCHandledObjects.GCHandleToObject(instance)).Add((global::UnityEngine.UI.Dropdown.DropdownItem)GCHandledObjects.GCHandleToObject(args[0]));
 			return -1;
 		}
 
@@ -502,7 +502,7 @@ namespace UnityEngine.Internal
 		/// </summary>
 		public unsafe static long DropdownItemListAddRange(long instance, long* args)
 		{
-			((List<global::UnityEngine.UI.Dropdown.DropdownItem>)(object)GCHandledObjects.GCHandleToObject(instance)).AddRange((global::System.Collections.Generic.IEnumerable<global::UnityEngine.UI.Dropdown.DropdownItem>)(object)GCHandledObjects.GCHandleToObject(args[0]));
+			((List<global::UnityEngine.UI.Dropdown.DropdownItem>)GCHandledObjects.GCHandleToObject(instance)).AddRange((global::System.Collections.Generic.IEnumerable<global::UnityEngine.UI.Dropdown.DropdownItem>)GCHandledObjects.GCHandleToObject(args[0]));
 			return -1;
 		}
 
@@ -512,7 +512,7 @@ namespace UnityEngine.Internal
 		/// </summary>
 		public unsafe static long DropdownItemListAsReadOnly(long instance, long* args)
 		{
-			return GCHandledObjects.ObjectToGCHandle((object)((List<global::UnityEngine.UI.Dropdown.DropdownItem>)(object)GCHandledObjects.GCHandleToObject(instance)).AsReadOnly());
+			return GCHandledObjects.ObjectToGCHandle(((List<global::UnityEngine.UI.Dropdown.DropdownItem>)GCHandledObjects.GCHandleToObject(instance)).AsReadOnly());
 		}
 
 		/// <summary>
@@ -524,7 +524,7 @@ namespace UnityEngine.Internal
 		/// </summary>
 		public unsafe static long DropdownItemListBinarySearch(long instance, long* args)
 		{
-			return GCHandledObjects.ObjectToGCHandle((object)((List<global::UnityEngine.UI.Dropdown.DropdownItem>)(object)GCHandledObjects.GCHandleToObject(instance)).BinarySearch((global::UnityEngine.UI.Dropdown.DropdownItem)(object)GCHandledObjects.GCHandleToObject(args[0])));
+			return GCHandledObjects.ObjectToGCHandle(((List<global::UnityEngine.UI.Dropdown.DropdownItem>)GCHandledObjects.GCHandleToObject(instance)).BinarySearch((global::UnityEngine.UI.Dropdown.DropdownItem)GCHandledObjects.GCHandleToObject(args[0])));
 		}
 
 		/// <summary>
@@ -533,7 +533,7 @@ namespace UnityEngine.Internal
 		/// </summary>
 		public unsafe static long DropdownItemListBinarySearchWithComparer(long instance, long* args)
 		{
-			return GCHandledObjects.ObjectToGCHandle((object)((List<global::UnityEngine.UI.Dropdown.DropdownItem>)(object)GCHandledObjects.GCHandleToObject(instance)).BinarySearch((global::UnityEngine.UI.Dropdown.DropdownItem)(object)GCHandledObjects.GCHandleToObject(args[0]), (global::System.Collections.Generic.IComparer<global::UnityEngine.UI.Dropdown.DropdownItem>)(object)GCHandledObjects.GCHandleToObject(args[1])));
+			return GCHandledObjects.ObjectToGCHandle(((List<global::UnityEngine.UI.Dropdown.DropdownItem>)GCHandledObjects.GCHandleToObject(instance)).BinarySearch((global::UnityEngine.UI.Dropdown.DropdownItem)GCHandledObjects.GCHandleToObject(args[0]), (global::System.Collections.Generic.IComparer<global::UnityEngine.UI.Dropdown.DropdownItem>)GCHandledObjects.GCHandleToObject(args[1])));
 		}
 
 		/// <summary>
@@ -544,7 +544,7 @@ namespace UnityEngine.Internal
 		/// </summary>
 		public unsafe static long DropdownItemListBinarySearchRange(long instance, long* args)
 		{
-			return GCHandledObjects.ObjectToGCHandle((object)((List<global::UnityEngine.UI.Dropdown.DropdownItem>)(object)GCHandledObjects.GCHandleToObject(instance)).BinarySearch((int)args[0], (int)args[1], (global::UnityEngine.UI.Dropdown.DropdownItem)(object)GCHandledObjects.GCHandleToObject(args[2]), (global::System.Collections.Generic.IComparer<global::UnityEngine.UI.Dropdown.DropdownItem>)(object)GCHandledObjects.GCHandleToObject(args[3])));
+			return GCHandledObjects.ObjectToGCHandle(((List<global::UnityEngine.UI.Dropdown.DropdownItem>)GCHandledObjects.GCHandleToObject(instance)).BinarySearch((int)args[0], (int)args[1], (global::UnityEngine.UI.Dropdown.DropdownItem)GCHandledObjects.GCHandleToObject(args[2]), (global::System.Collections.Generic.IComparer<global::UnityEngine.UI.Dropdown.DropdownItem>)GCHandledObjects.GCHandleToObject(args[3])));
 		}
 
 		/// <summary>
@@ -553,7 +553,7 @@ namespace UnityEngine.Internal
 		/// </summary>
 		public unsafe static long DropdownItemListClear(long instance, long* args)
 		{
-			((List<global::UnityEngine.UI.Dropdown.DropdownItem>)(object)GCHandledObjects.GCHandleToObject(instance)).Clear();
+			((List<global::UnityEngine.UI.Dropdown.DropdownItem>)GCHandledObjects.GCHandleToObject(instance)).Clear();
 			return -1;
 		}
 
@@ -563,7 +563,7 @@ namespace UnityEngine.Internal
 		/// </summary>
 		public unsafe static long DropdownItemListContains(long instance, long* args)
 		{
-			return GCHandledObjects.ObjectToGCHandle((object)((List<global::UnityEngine.UI.Dropdown.DropdownItem>)(object)GCHandledObjects.GCHandleToObject(instance)).Contains((global::UnityEngine.UI.Dropdown.DropdownItem)(object)GCHandledObjects.GCHandleToObject(args[0])));
+			return GCHandledObjects.ObjectToGCHandle(((List<global::UnityEngine.UI.Dropdown.DropdownItem>)GCHandledObjects.GCHandleToObject(instance)).Contains((global::UnityEngine.UI.Dropdown.DropdownItem)GCHandledObjects.GCHandleToObject(args[0])));
 		}
 
 		/// <summary>
@@ -572,7 +572,7 @@ namespace UnityEngine.Internal
 		/// </summary>
 		public unsafe static long DropdownItemListCopyTo(long instance, long* args)
 		{
-			((List<global::UnityEngine.UI.Dropdown.DropdownItem>)(object)GCHandledObjects.GCHandleToObject(instance)).CopyTo((global::UnityEngine.UI.Dropdown.DropdownItem[])(object)GCHandledObjects.GCHandleToPinnedArrayObject(args[0]));
+			((List<global::UnityEngine.UI.Dropdown.DropdownItem>)GCHandledObjects.GCHandleToObject(instance)).CopyTo((global::UnityEngine.UI.Dropdown.DropdownItem[])GCHandledObjects.GCHandleToPinnedArrayObject(args[0]));
 			return -1;
 		}
 
@@ -582,7 +582,7 @@ namespace UnityEngine.Internal
 		/// </summary>
 		public unsafe static long DropdownItemListCopyToIndex(long instance, long* args)
 		{
-			((List<global::UnityEngine.UI.Dropdown.DropdownItem>)(object)GCHandledObjects.GCHandleToObject(instance)).CopyTo((global::UnityEngine.UI.Dropdown.DropdownItem[])(object)GCHandledObjects.GCHandleToPinnedArrayObject(args[0]), (int)args[1]);
+			((List<global::UnityEngine.UI.Dropdown.DropdownItem>)GCHandledObjects.GCHandleToObject(instance)).CopyTo((global::UnityEngine.UI.Dropdown.DropdownItem[])GCHandledObjects.GCHandleToPinnedArrayObject(args[0]), (int)args[1]);
 			return -1;
 		}
 	}

@@ -16,7 +16,7 @@ namespace UnityEngine.Internal
     /// </summary>
     public static unsafe long ProductDescriptionContains(long instance, long* args)
     {
-      return WinRTBridge.GCHandledObjects.ObjectToGCHandle((object) ((System.Collections.ObjectModel.ReadOnlyCollection<UnityEngine.Purchasing.Extension.ProductDescription>) WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Contains((UnityEngine.Purchasing.Extension.ProductDescription) WinRTBridge.GCHandledObjects.GCHandleToObject(*args)));
+      return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((System.Collections.ObjectModel.ReadOnlyCollection<UnityEngine.Purchasing.Extension.ProductDescription>) WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Contains((UnityEngine.Purchasing.Extension.ProductDescription) WinRTBridge.GCHandledObjects.GCHandleToObject(*args)));
     }
 
     /// <summary>
@@ -39,7 +39,7 @@ namespace UnityEngine.Internal
     /// </summary>
     public static unsafe long ProductDescriptionCount(long instance, long* args)
     {
-      return WinRTBridge.GCHandledObjects.ObjectToGCHandle((object) ((System.Collections.ObjectModel.ReadOnlyCollection<UnityEngine.Purchasing.Extension.ProductDescription>) WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Count);
+      return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((System.Collections.ObjectModel.ReadOnlyCollection<UnityEngine.Purchasing.Extension.ProductDescription>) WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Count);
     }
 
     /// <summary>
@@ -48,7 +48,7 @@ namespace UnityEngine.Internal
     /// </summary>
     public static unsafe long ProductDescriptionGetItem(long instance, long* args)
     {
-      return WinRTBridge.GCHandledObjects.ObjectToGCHandle((object) ((System.Collections.ObjectModel.ReadOnlyCollection<UnityEngine.Purchasing.Extension.ProductDescription>) WinRTBridge.GCHandledObjects.GCHandleToObject(instance))[*(int*) args]);
+      return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((System.Collections.ObjectModel.ReadOnlyCollection<UnityEngine.Purchasing.Extension.ProductDescription>) WinRTBridge.GCHandledObjects.GCHandleToObject(instance))[*(int*) args]);
     }
 
     /// <summary>
@@ -58,7 +58,7 @@ namespace UnityEngine.Internal
     /// </summary>
     public static unsafe long ProductDescriptionEnumerator(long instance, long* args)
     {
-      return WinRTBridge.GCHandledObjects.ObjectToGCHandle((object) ((System.Collections.ObjectModel.ReadOnlyCollection<UnityEngine.Purchasing.Extension.ProductDescription>) WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).GetEnumerator());
+      return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((System.Collections.ObjectModel.ReadOnlyCollection<UnityEngine.Purchasing.Extension.ProductDescription>) WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).GetEnumerator());
     }
 
     /// <summary>
@@ -68,12 +68,12 @@ namespace UnityEngine.Internal
     /// </summary>
     public static unsafe long ProductDescriptionIndexOf(long instance, long* args)
     {
-      return WinRTBridge.GCHandledObjects.ObjectToGCHandle((object) ((System.Collections.ObjectModel.ReadOnlyCollection<UnityEngine.Purchasing.Extension.ProductDescription>) WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).IndexOf((UnityEngine.Purchasing.Extension.ProductDescription) WinRTBridge.GCHandledObjects.GCHandleToObject(*args)));
+      return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((System.Collections.ObjectModel.ReadOnlyCollection<UnityEngine.Purchasing.Extension.ProductDescription>) WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).IndexOf((UnityEngine.Purchasing.Extension.ProductDescription) WinRTBridge.GCHandledObjects.GCHandleToObject(*args)));
     }
 
     public static unsafe long ProductDefinitionContains(long instance, long* args)
     {
-      return WinRTBridge.GCHandledObjects.ObjectToGCHandle((object) ((System.Collections.ObjectModel.ReadOnlyCollection<UnityEngine.Purchasing.ProductDefinition>) WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Contains((UnityEngine.Purchasing.ProductDefinition) WinRTBridge.GCHandledObjects.GCHandleToObject(*args)));
+      return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((System.Collections.ObjectModel.ReadOnlyCollection<UnityEngine.Purchasing.ProductDefinition>) WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Contains((UnityEngine.Purchasing.ProductDefinition) WinRTBridge.GCHandledObjects.GCHandleToObject(*args)));
     }
 
     /// <summary>
@@ -88,22 +88,22 @@ namespace UnityEngine.Internal
 
     public static unsafe long ProductDefinitionCount(long instance, long* args)
     {
-      return WinRTBridge.GCHandledObjects.ObjectToGCHandle((object) ((System.Collections.ObjectModel.ReadOnlyCollection<UnityEngine.Purchasing.ProductDefinition>) WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Count);
+      return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((System.Collections.ObjectModel.ReadOnlyCollection<UnityEngine.Purchasing.ProductDefinition>) WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Count);
     }
 
     public static unsafe long ProductDefinitionGetItem(long instance, long* args)
     {
-      return WinRTBridge.GCHandledObjects.ObjectToGCHandle((object) ((System.Collections.ObjectModel.ReadOnlyCollection<UnityEngine.Purchasing.ProductDefinition>) WinRTBridge.GCHandledObjects.GCHandleToObject(instance))[*(int*) args]);
+      return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((System.Collections.ObjectModel.ReadOnlyCollection<UnityEngine.Purchasing.ProductDefinition>) WinRTBridge.GCHandledObjects.GCHandleToObject(instance))[*(int*) args]);
     }
 
     public static unsafe long ProductDefinitionEnumerator(long instance, long* args)
     {
-      return WinRTBridge.GCHandledObjects.ObjectToGCHandle((object) ((System.Collections.ObjectModel.ReadOnlyCollection<UnityEngine.Purchasing.ProductDefinition>) WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).GetEnumerator());
+      return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((System.Collections.ObjectModel.ReadOnlyCollection<UnityEngine.Purchasing.ProductDefinition>) WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).GetEnumerator());
     }
 
     public static unsafe long ProductDefinitionIndexOf(long instance, long* args)
     {
-      return WinRTBridge.GCHandledObjects.ObjectToGCHandle((object) ((System.Collections.ObjectModel.ReadOnlyCollection<UnityEngine.Purchasing.ProductDefinition>) WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).IndexOf((UnityEngine.Purchasing.ProductDefinition) WinRTBridge.GCHandledObjects.GCHandleToObject(*args)));
+      return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((System.Collections.ObjectModel.ReadOnlyCollection<UnityEngine.Purchasing.ProductDefinition>) WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).IndexOf((UnityEngine.Purchasing.ProductDefinition) WinRTBridge.GCHandledObjects.GCHandleToObject(*args)));
     }
 
     /// <summary>
@@ -113,7 +113,7 @@ namespace UnityEngine.Internal
     /// </summary>
     public static unsafe long RectTransformContains2(long instance, long* args)
     {
-      return WinRTBridge.GCHandledObjects.ObjectToGCHandle((object) ((System.Collections.ObjectModel.ReadOnlyCollection<RectTransform>) WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Contains((RectTransform) WinRTBridge.GCHandledObjects.GCHandleToObject(*args)));
+      return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((System.Collections.ObjectModel.ReadOnlyCollection<RectTransform>) WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Contains((RectTransform) WinRTBridge.GCHandledObjects.GCHandleToObject(*args)));
     }
 
     public static unsafe long RectTransformCopyTo(long instance, long* args)
@@ -124,22 +124,22 @@ namespace UnityEngine.Internal
 
     public static unsafe long RectTransformCount(long instance, long* args)
     {
-      return WinRTBridge.GCHandledObjects.ObjectToGCHandle((object) ((System.Collections.ObjectModel.ReadOnlyCollection<RectTransform>) WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Count);
+      return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((System.Collections.ObjectModel.ReadOnlyCollection<RectTransform>) WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Count);
     }
 
     public static unsafe long RectTransformGetItem2(long instance, long* args)
     {
-      return WinRTBridge.GCHandledObjects.ObjectToGCHandle((object) ((System.Collections.ObjectModel.ReadOnlyCollection<RectTransform>) WinRTBridge.GCHandledObjects.GCHandleToObject(instance))[*(int*) args]);
+      return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((System.Collections.ObjectModel.ReadOnlyCollection<RectTransform>) WinRTBridge.GCHandledObjects.GCHandleToObject(instance))[*(int*) args]);
     }
 
     public static unsafe long RectTransformEnumerator(long instance, long* args)
     {
-      return WinRTBridge.GCHandledObjects.ObjectToGCHandle((object) ((System.Collections.ObjectModel.ReadOnlyCollection<RectTransform>) WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).GetEnumerator());
+      return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((System.Collections.ObjectModel.ReadOnlyCollection<RectTransform>) WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).GetEnumerator());
     }
 
     public static unsafe long RectTransformIndexOf2(long instance, long* args)
     {
-      return WinRTBridge.GCHandledObjects.ObjectToGCHandle((object) ((System.Collections.ObjectModel.ReadOnlyCollection<RectTransform>) WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).IndexOf((RectTransform) WinRTBridge.GCHandledObjects.GCHandleToObject(*args)));
+      return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((System.Collections.ObjectModel.ReadOnlyCollection<RectTransform>) WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).IndexOf((RectTransform) WinRTBridge.GCHandledObjects.GCHandleToObject(*args)));
     }
 
     /// <summary>
@@ -154,19 +154,19 @@ namespace UnityEngine.Internal
 
     public static unsafe long RectCount(long instance, long* args)
     {
-      return WinRTBridge.GCHandledObjects.ObjectToGCHandle((object) ((System.Collections.ObjectModel.ReadOnlyCollection<Rect>) WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Count);
+      return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((System.Collections.ObjectModel.ReadOnlyCollection<Rect>) WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Count);
     }
 
     public static unsafe long RectGetItem(long instance, long* args)
     {
       // Rect is a struct, so the element is boxed before a handle is made. The native side gets a
       // snapshot, and changes to the box do not reach the collection.
-      return WinRTBridge.GCHandledObjects.ObjectToGCHandle((object) ((System.Collections.ObjectModel.ReadOnlyCollection<Rect>) WinRTBridge.GCHandledObjects.GCHandleToObject(instance))[*(int*) args]);
+      return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((System.Collections.ObjectModel.ReadOnlyCollection<Rect>) WinRTBridge.GCHandledObjects.GCHandleToObject(instance))[*(int*) args]);
     }
 
     public static unsafe long RectEnumerator(long instance, long* args)
     {
-      return WinRTBridge.GCHandledObjects.ObjectToGCHandle((object) ((System.Collections.ObjectModel.ReadOnlyCollection<Rect>) WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).GetEnumerator());
+      return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((System.Collections.ObjectModel.ReadOnlyCollection<Rect>) WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).GetEnumerator());
     }
 
     /// <summary>
@@ -176,7 +176,7 @@ namespace UnityEngine.Internal
     /// </summary>
     public static unsafe long ReflectionProbeBlendInfoContains(long instance, long* args)
     {
-      return WinRTBridge.GCHandledObjects.ObjectToGCHandle((object) ((System.Collections.ObjectModel.ReadOnlyCollection<UnityEngine.Rendering.ReflectionProbeBlendInfo>) WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Contains((UnityEngine.Rendering.ReflectionProbeBlendInfo) WinRTBridge.GCHandledObjects.GCHandleToObject(*args)));
+      return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((System.Collections.ObjectModel.ReadOnlyCollection<UnityEngine.Rendering.ReflectionProbeBlendInfo>) WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Contains((UnityEngine.Rendering.ReflectionProbeBlendInfo) WinRTBridge.GCHandledObjects.GCHandleToObject(*args)));
     }
 
     public static unsafe long ReflectionProbeBlendInfoCopyTo(long instance, long* args)
@@ -187,23 +187,23 @@ namespace UnityEngine.Internal
 
     public static unsafe long ReflectionProbeBlendInfoCount(long instance, long* args)
     {
-      return WinRTBridge.GCHandledObjects.ObjectToGCHandle((object) ((System.Collections.ObjectModel.ReadOnlyCollection<UnityEngine.Rendering.ReflectionProbeBlendInfo>) WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Count);
+      return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((System.Collections.ObjectModel.ReadOnlyCollection<UnityEngine.Rendering.ReflectionProbeBlendInfo>) WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Count);
     }
 
     public static unsafe long ReflectionProbeBlendInfoGetItem(long instance, long* args)
     {
       // The element is a struct, so it is boxed into a copy before the handle is made.
-      return WinRTBridge.GCHandledObjects.ObjectToGCHandle((object) ((System.Collections.ObjectModel.ReadOnlyCollection<UnityEngine.Rendering.ReflectionProbeBlendInfo>) WinRTBridge.GCHandledObjects.GCHandleToObject(instance))[*(int*) args]);
+      return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((System.Collections.ObjectModel.ReadOnlyCollection<UnityEngine.Rendering.ReflectionProbeBlendInfo>) WinRTBridge.GCHandledObjects.GCHandleToObject(instance))[*(int*) args]);
     }
 
     public static unsafe long ReflectionProbeBlendInfoEnumerator(long instance, long* args)
     {
-      return WinRTBridge.GCHandledObjects.ObjectToGCHandle((object) ((System.Collections.ObjectModel.ReadOnlyCollection<UnityEngine.Rendering.ReflectionProbeBlendInfo>) WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).GetEnumerator());
+      return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((System.Collections.ObjectModel.ReadOnlyCollection<UnityEngine.Rendering.ReflectionProbeBlendInfo>) WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).GetEnumerator());
     }
 
     public static unsafe long ReflectionProbeBlendInfoIndexOf(long instance, long* args)
     {
-      return WinRTBridge.GCHandledObjects.ObjectToGCHandle((object) ((System.Collections.ObjectModel.ReadOnlyCollection<UnityEngine.Rendering.ReflectionProbeBlendInfo>) WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).IndexOf((UnityEngine.Rendering.ReflectionProbeBlendInfo) WinRTBridge.GCHandledObjects.GCHandleToObject(*args)));
+      return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((System.Collections.ObjectModel.ReadOnlyCollection<UnityEngine.Rendering.ReflectionProbeBlendInfo>) WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).IndexOf((UnityEngine.Rendering.ReflectionProbeBlendInfo) WinRTBridge.GCHandledObjects.GCHandleToObject(*args)));
     }
 
     /// <summary>
@@ -212,7 +212,7 @@ namespace UnityEngine.Internal
     /// </summary>
     public static unsafe long SpriteContains(long instance, long* args)
     {
-      return WinRTBridge.GCHandledObjects.ObjectToGCHandle((object) ((System.Collections.ObjectModel.ReadOnlyCollection<Sprite>) WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Contains((Sprite) WinRTBridge.GCHandledObjects.GCHandleToObject(*args)));
+      return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((System.Collections.ObjectModel.ReadOnlyCollection<Sprite>) WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Contains((Sprite) WinRTBridge.GCHandledObjects.GCHandleToObject(*args)));
     }
 
     public static unsafe long SpriteCopyTo(long instance, long* args)
@@ -223,22 +223,22 @@ namespace UnityEngine.Internal
 
     public static unsafe long SpriteCount(long instance, long* args)
     {
-      return WinRTBridge.GCHandledObjects.ObjectToGCHandle((object) ((System.Collections.ObjectModel.ReadOnlyCollection<Sprite>) WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Count);
+      return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((System.Collections.ObjectModel.ReadOnlyCollection<Sprite>) WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Count);
     }
 
     public static unsafe long SpriteGetItem(long instance, long* args)
     {
-      return WinRTBridge.GCHandledObjects.ObjectToGCHandle((object) ((System.Collections.ObjectModel.ReadOnlyCollection<Sprite>) WinRTBridge.GCHandledObjects.GCHandleToObject(instance))[*(int*) args]);
+      return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((System.Collections.ObjectModel.ReadOnlyCollection<Sprite>) WinRTBridge.GCHandledObjects.GCHandleToObject(instance))[*(int*) args]);
     }
 
     public static unsafe long SpriteEnumerator(long instance, long* args)
     {
-      return WinRTBridge.GCHandledObjects.ObjectToGCHandle((object) ((System.Collections.ObjectModel.ReadOnlyCollection<Sprite>) WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).GetEnumerator());
+      return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((System.Collections.ObjectModel.ReadOnlyCollection<Sprite>) WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).GetEnumerator());
     }
 
     public static unsafe long SpriteIndexOf(long instance, long* args)
     {
-      return WinRTBridge.GCHandledObjects.ObjectToGCHandle((object) ((System.Collections.ObjectModel.ReadOnlyCollection<Sprite>) WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).IndexOf((Sprite) WinRTBridge.GCHandledObjects.GCHandleToObject(*args)));
+      return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((System.Collections.ObjectModel.ReadOnlyCollection<Sprite>) WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).IndexOf((Sprite) WinRTBridge.GCHandledObjects.GCHandleToObject(*args)));
     }
 
     /// <summary>
@@ -247,7 +247,7 @@ namespace UnityEngine.Internal
     /// </summary>
     public static unsafe long TimelineClipContains(long instance, long* args)
     {
-      return WinRTBridge.GCHandledObjects.ObjectToGCHandle((object) ((System.Collections.ObjectModel.ReadOnlyCollection<UnityEngine.Timeline.TimelineClip>) WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Contains((UnityEngine.Timeline.TimelineClip) WinRTBridge.GCHandledObjects.GCHandleToObject(*args)));
+      return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((System.Collections.ObjectModel.ReadOnlyCollection<UnityEngine.Timeline.TimelineClip>) WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Contains((UnityEngine.Timeline.TimelineClip) WinRTBridge.GCHandledObjects.GCHandleToObject(*args)));
     }
 
     public static unsafe long TimelineClipCopyTo(long instance, long* args)
@@ -258,27 +258,27 @@ namespace UnityEngine.Internal
 
     public static unsafe long TimelineClipCount(long instance, long* args)
     {
-      return WinRTBridge.GCHandledObjects.ObjectToGCHandle((object) ((System.Collections.ObjectModel.ReadOnlyCollection<UnityEngine.Timeline.TimelineClip>) WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Count);
+      return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((System.Collections.ObjectModel.ReadOnlyCollection<UnityEngine.Timeline.TimelineClip>) WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Count);
     }
 
     public static unsafe long TimelineClipGetItem(long instance, long* args)
     {
-      return WinRTBridge.GCHandledObjects.ObjectToGCHandle((object) ((System.Collections.ObjectModel.ReadOnlyCollection<UnityEngine.Timeline.TimelineClip>) WinRTBridge.GCHandledObjects.GCHandleToObject(instance))[*(int*) args]);
+      return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((System.Collections.ObjectModel.ReadOnlyCollection<UnityEngine.Timeline.TimelineClip>) WinRTBridge.GCHandledObjects.GCHandleToObject(instance))[*(int*) args]);
     }
 
     public static unsafe long TimelineClipEnumerator(long instance, long* args)
     {
-      return WinRTBridge.GCHandledObjects.ObjectToGCHandle((object) ((System.Collections.ObjectModel.ReadOnlyCollection<UnityEngine.Timeline.TimelineClip>) WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).GetEnumerator());
+      return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((System.Collections.ObjectModel.ReadOnlyCollection<UnityEngine.Timeline.TimelineClip>) WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).GetEnumerator());
     }
 
     public static unsafe long TimelineClipIndexOf(long instance, long* args)
     {
-      return WinRTBridge.GCHandledObjects.ObjectToGCHandle((object) ((System.Collections.ObjectModel.ReadOnlyCollection<UnityEngine.Timeline.TimelineClip>) WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).IndexOf((UnityEngine.Timeline.TimelineClip) WinRTBridge.GCHandledObjects.GCHandleToObject(*args)));
+      return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((System.Collections.ObjectModel.ReadOnlyCollection<UnityEngine.Timeline.TimelineClip>) WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).IndexOf((UnityEngine.Timeline.TimelineClip) WinRTBridge.GCHandledObjects.GCHandleToObject(*args)));
     }
 
     public static unsafe long TrackAssetContains(long instance, long* args)
     {
-      return WinRTBridge.GCHandledObjects.ObjectToGCHandle((object) ((System.Collections.ObjectModel.ReadOnlyCollection<UnityEngine.Timeline.TrackAsset>) WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Contains((UnityEngine.Timeline.TrackAsset) WinRTBridge.GCHandledObjects.GCHandleToObject(*args)));
+      return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((System.Collections.ObjectModel.ReadOnlyCollection<UnityEngine.Timeline.TrackAsset>) WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Contains((UnityEngine.Timeline.TrackAsset) WinRTBridge.GCHandledObjects.GCHandleToObject(*args)));
     }
 
     public static unsafe long TrackAssetCopyTo(long instance, long* args)
@@ -289,22 +289,22 @@ namespace UnityEngine.Internal
 
     public static unsafe long TrackAssetCount(long instance, long* args)
     {
-      return WinRTBridge.GCHandledObjects.ObjectToGCHandle((object) ((System.Collections.ObjectModel.ReadOnlyCollection<UnityEngine.Timeline.TrackAsset>) WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Count);
+      return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((System.Collections.ObjectModel.ReadOnlyCollection<UnityEngine.Timeline.TrackAsset>) WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Count);
     }
 
     public static unsafe long TrackAssetGetItem(long instance, long* args)
     {
-      return WinRTBridge.GCHandledObjects.ObjectToGCHandle((object) ((System.Collections.ObjectModel.ReadOnlyCollection<UnityEngine.Timeline.TrackAsset>) WinRTBridge.GCHandledObjects.GCHandleToObject(instance))[*(int*) args]);
+      return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((System.Collections.ObjectModel.ReadOnlyCollection<UnityEngine.Timeline.TrackAsset>) WinRTBridge.GCHandledObjects.GCHandleToObject(instance))[*(int*) args]);
     }
 
     public static unsafe long TrackAssetEnumerator(long instance, long* args)
     {
-      return WinRTBridge.GCHandledObjects.ObjectToGCHandle((object) ((System.Collections.ObjectModel.ReadOnlyCollection<UnityEngine.Timeline.TrackAsset>) WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).GetEnumerator());
+      return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((System.Collections.ObjectModel.ReadOnlyCollection<UnityEngine.Timeline.TrackAsset>) WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).GetEnumerator());
     }
 
     public static unsafe long TrackAssetIndexOf(long instance, long* args)
     {
-      return WinRTBridge.GCHandledObjects.ObjectToGCHandle((object) ((System.Collections.ObjectModel.ReadOnlyCollection<UnityEngine.Timeline.TrackAsset>) WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).IndexOf((UnityEngine.Timeline.TrackAsset) WinRTBridge.GCHandledObjects.GCHandleToObject(*args)));
+      return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((System.Collections.ObjectModel.ReadOnlyCollection<UnityEngine.Timeline.TrackAsset>) WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).IndexOf((UnityEngine.Timeline.TrackAsset) WinRTBridge.GCHandledObjects.GCHandleToObject(*args)));
     }
 
     /// <summary>
@@ -313,7 +313,7 @@ namespace UnityEngine.Internal
     /// </summary>
     public static unsafe long TransformContains(long instance, long* args)
     {
-      return WinRTBridge.GCHandledObjects.ObjectToGCHandle((object) ((System.Collections.ObjectModel.ReadOnlyCollection<Transform>) WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Contains((Transform) WinRTBridge.GCHandledObjects.GCHandleToObject(*args)));
+      return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((System.Collections.ObjectModel.ReadOnlyCollection<Transform>) WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Contains((Transform) WinRTBridge.GCHandledObjects.GCHandleToObject(*args)));
     }
 
     public static unsafe long TransformCopyTo(long instance, long* args)
@@ -324,22 +324,22 @@ namespace UnityEngine.Internal
 
     public static unsafe long TransformCount(long instance, long* args)
     {
-      return WinRTBridge.GCHandledObjects.ObjectToGCHandle((object) ((System.Collections.ObjectModel.ReadOnlyCollection<Transform>) WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Count);
+      return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((System.Collections.ObjectModel.ReadOnlyCollection<Transform>) WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Count);
     }
 
     public static unsafe long TransformGetItem(long instance, long* args)
     {
-      return WinRTBridge.GCHandledObjects.ObjectToGCHandle((object) ((System.Collections.ObjectModel.ReadOnlyCollection<Transform>) WinRTBridge.GCHandledObjects.GCHandleToObject(instance))[*(int*) args]);
+      return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((System.Collections.ObjectModel.ReadOnlyCollection<Transform>) WinRTBridge.GCHandledObjects.GCHandleToObject(instance))[*(int*) args]);
     }
 
     public static unsafe long TransformEnumerator(long instance, long* args)
     {
-      return WinRTBridge.GCHandledObjects.ObjectToGCHandle((object) ((System.Collections.ObjectModel.ReadOnlyCollection<Transform>) WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).GetEnumerator());
+      return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((System.Collections.ObjectModel.ReadOnlyCollection<Transform>) WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).GetEnumerator());
     }
 
     public static unsafe long TransformIndexOf(long instance, long* args)
     {
-      return WinRTBridge.GCHandledObjects.ObjectToGCHandle((object) ((System.Collections.ObjectModel.ReadOnlyCollection<Transform>) WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).IndexOf((Transform) WinRTBridge.GCHandledObjects.GCHandleToObject(*args)));
+      return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((System.Collections.ObjectModel.ReadOnlyCollection<Transform>) WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).IndexOf((Transform) WinRTBridge.GCHandledObjects.GCHandleToObject(*args)));
     }
 
     /// <summary>
@@ -348,7 +348,7 @@ namespace UnityEngine.Internal
     /// </summary>
     public static unsafe long GraphicContains(long instance, long* args)
     {
-      return WinRTBridge.GCHandledObjects.ObjectToGCHandle((object) ((System.Collections.ObjectModel.ReadOnlyCollection<UnityEngine.UI.Graphic>) WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Contains((UnityEngine.UI.Graphic) WinRTBridge.GCHandledObjects.GCHandleToObject(*args)));
+      return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((System.Collections.ObjectModel.ReadOnlyCollection<UnityEngine.UI.Graphic>) WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Contains((UnityEngine.UI.Graphic) WinRTBridge.GCHandledObjects.GCHandleToObject(*args)));
     }
 
     public static unsafe long GraphicCopyTo(long instance, long* args)
@@ -359,27 +359,27 @@ namespace UnityEngine.Internal
 
     public static unsafe long GraphicCount(long instance, long* args)
     {
-      return WinRTBridge.GCHandledObjects.ObjectToGCHandle((object) ((System.Collections.ObjectModel.ReadOnlyCollection<UnityEngine.UI.Graphic>) WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Count);
+      return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((System.Collections.ObjectModel.ReadOnlyCollection<UnityEngine.UI.Graphic>) WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Count);
     }
 
     public static unsafe long GraphicGetItem(long instance, long* args)
     {
-      return WinRTBridge.GCHandledObjects.ObjectToGCHandle((object) ((System.Collections.ObjectModel.ReadOnlyCollection<UnityEngine.UI.Graphic>) WinRTBridge.GCHandledObjects.GCHandleToObject(instance))[*(int*) args]);
+      return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((System.Collections.ObjectModel.ReadOnlyCollection<UnityEngine.UI.Graphic>) WinRTBridge.GCHandledObjects.GCHandleToObject(instance))[*(int*) args]);
     }
 
     public static unsafe long GraphicEnumerator(long instance, long* args)
     {
-      return WinRTBridge.GCHandledObjects.ObjectToGCHandle((object) ((System.Collections.ObjectModel.ReadOnlyCollection<UnityEngine.UI.Graphic>) WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).GetEnumerator());
+      return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((System.Collections.ObjectModel.ReadOnlyCollection<UnityEngine.UI.Graphic>) WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).GetEnumerator());
     }
 
     public static unsafe long GraphicIndexOf(long instance, long* args)
     {
-      return WinRTBridge.GCHandledObjects.ObjectToGCHandle((object) ((System.Collections.ObjectModel.ReadOnlyCollection<UnityEngine.UI.Graphic>) WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).IndexOf((UnityEngine.UI.Graphic) WinRTBridge.GCHandledObjects.GCHandleToObject(*args)));
+      return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((System.Collections.ObjectModel.ReadOnlyCollection<UnityEngine.UI.Graphic>) WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).IndexOf((UnityEngine.UI.Graphic) WinRTBridge.GCHandledObjects.GCHandleToObject(*args)));
     }
 
     public static unsafe long RectMask2DContains(long instance, long* args)
     {
-      return WinRTBridge.GCHandledObjects.ObjectToGCHandle((object) ((System.Collections.ObjectModel.ReadOnlyCollection<UnityEngine.UI.RectMask2D>) WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Contains((UnityEngine.UI.RectMask2D) WinRTBridge.GCHandledObjects.GCHandleToObject(*args)));
+      return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((System.Collections.ObjectModel.ReadOnlyCollection<UnityEngine.UI.RectMask2D>) WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Contains((UnityEngine.UI.RectMask2D) WinRTBridge.GCHandledObjects.GCHandleToObject(*args)));
     }
 
     public static unsafe long RectMask2DCopyTo(long instance, long* args)
@@ -390,27 +390,27 @@ namespace UnityEngine.Internal
 
     public static unsafe long RectMask2DCount(long instance, long* args)
     {
-      return WinRTBridge.GCHandledObjects.ObjectToGCHandle((object) ((System.Collections.ObjectModel.ReadOnlyCollection<UnityEngine.UI.RectMask2D>) WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Count);
+      return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((System.Collections.ObjectModel.ReadOnlyCollection<UnityEngine.UI.RectMask2D>) WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Count);
     }
 
     public static unsafe long RectMask2DGetItem(long instance, long* args)
     {
-      return WinRTBridge.GCHandledObjects.ObjectToGCHandle((object) ((System.Collections.ObjectModel.ReadOnlyCollection<UnityEngine.UI.RectMask2D>) WinRTBridge.GCHandledObjects.GCHandleToObject(instance))[*(int*) args]);
+      return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((System.Collections.ObjectModel.ReadOnlyCollection<UnityEngine.UI.RectMask2D>) WinRTBridge.GCHandledObjects.GCHandleToObject(instance))[*(int*) args]);
     }
 
     public static unsafe long RectMask2DEnumerator(long instance, long* args)
     {
-      return WinRTBridge.GCHandledObjects.ObjectToGCHandle((object) ((System.Collections.ObjectModel.ReadOnlyCollection<UnityEngine.UI.RectMask2D>) WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).GetEnumerator());
+      return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((System.Collections.ObjectModel.ReadOnlyCollection<UnityEngine.UI.RectMask2D>) WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).GetEnumerator());
     }
 
     public static unsafe long RectMask2DIndexOf(long instance, long* args)
     {
-      return WinRTBridge.GCHandledObjects.ObjectToGCHandle((object) ((System.Collections.ObjectModel.ReadOnlyCollection<UnityEngine.UI.RectMask2D>) WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).IndexOf((UnityEngine.UI.RectMask2D) WinRTBridge.GCHandledObjects.GCHandleToObject(*args)));
+      return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((System.Collections.ObjectModel.ReadOnlyCollection<UnityEngine.UI.RectMask2D>) WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).IndexOf((UnityEngine.UI.RectMask2D) WinRTBridge.GCHandledObjects.GCHandleToObject(*args)));
     }
 
     public static unsafe long SelectableContains(long instance, long* args)
     {
-      return WinRTBridge.GCHandledObjects.ObjectToGCHandle((object) ((System.Collections.ObjectModel.ReadOnlyCollection<UnityEngine.UI.Selectable>) WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Contains((UnityEngine.UI.Selectable) WinRTBridge.GCHandledObjects.GCHandleToObject(*args)));
+      return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((System.Collections.ObjectModel.ReadOnlyCollection<UnityEngine.UI.Selectable>) WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Contains((UnityEngine.UI.Selectable) WinRTBridge.GCHandledObjects.GCHandleToObject(*args)));
     }
 
     public static unsafe long SelectableCopyTo(long instance, long* args)
@@ -421,22 +421,22 @@ namespace UnityEngine.Internal
 
     public static unsafe long SelectableCount(long instance, long* args)
     {
-      return WinRTBridge.GCHandledObjects.ObjectToGCHandle((object) ((System.Collections.ObjectModel.ReadOnlyCollection<UnityEngine.UI.Selectable>) WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Count);
+      return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((System.Collections.ObjectModel.ReadOnlyCollection<UnityEngine.UI.Selectable>) WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Count);
     }
 
     public static unsafe long SelectableGetItem(long instance, long* args)
     {
-      return WinRTBridge.GCHandledObjects.ObjectToGCHandle((object) ((System.Collections.ObjectModel.ReadOnlyCollection<UnityEngine.UI.Selectable>) WinRTBridge.GCHandledObjects.GCHandleToObject(instance))[*(int*) args]);
+      return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((System.Collections.ObjectModel.ReadOnlyCollection<UnityEngine.UI.Selectable>) WinRTBridge.GCHandledObjects.GCHandleToObject(instance))[*(int*) args]);
     }
 
     public static unsafe long SelectableEnumerator(long instance, long* args)
     {
-      return WinRTBridge.GCHandledObjects.ObjectToGCHandle((object) ((System.Collections.ObjectModel.ReadOnlyCollection<UnityEngine.UI.Selectable>) WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).GetEnumerator());
+      return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((System.Collections.ObjectModel.ReadOnlyCollection<UnityEngine.UI.Selectable>) WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).GetEnumerator());
     }
 
     public static unsafe long SelectableIndexOf(long instance, long* args)
     {
-      return WinRTBridge.GCHandledObjects.ObjectToGCHandle((object) ((System.Collections.ObjectModel.ReadOnlyCollection<UnityEngine.UI.Selectable>) WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).IndexOf((UnityEngine.UI.Selectable) WinRTBridge.GCHandledObjects.GCHandleToObject(*args)));
+      return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((System.Collections.ObjectModel.ReadOnlyCollection<UnityEngine.UI.Selectable>) WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).IndexOf((UnityEngine.UI.Selectable) WinRTBridge.GCHandledObjects.GCHandleToObject(*args)));
     }
 
     /// <summary>
@@ -451,17 +451,17 @@ namespace UnityEngine.Internal
 
     public static unsafe long CharInfoCount(long instance, long* args)
     {
-      return WinRTBridge.GCHandledObjects.ObjectToGCHandle((object) ((System.Collections.ObjectModel.ReadOnlyCollection<UICharInfo>) WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Count);
+      return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((System.Collections.ObjectModel.ReadOnlyCollection<UICharInfo>) WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Count);
     }
 
     public static unsafe long CharInfoGetItem(long instance, long* args)
     {
-      return WinRTBridge.GCHandledObjects.ObjectToGCHandle((object) ((System.Collections.ObjectModel.ReadOnlyCollection<UICharInfo>) WinRTBridge.GCHandledObjects.GCHandleToObject(instance))[*(int*) args]);
+      return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((System.Collections.ObjectModel.ReadOnlyCollection<UICharInfo>) WinRTBridge.GCHandledObjects.GCHandleToObject(instance))[*(int*) args]);
     }
 
     public static unsafe long CharInfoEnumerator(long instance, long* args)
     {
-      return WinRTBridge.GCHandledObjects.ObjectToGCHandle((object) ((System.Collections.ObjectModel.ReadOnlyCollection<UICharInfo>) WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).GetEnumerator());
+      return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((System.Collections.ObjectModel.ReadOnlyCollection<UICharInfo>) WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).GetEnumerator());
     }
 
     public static unsafe long LineInfoCopyTo(long instance, long* args)
@@ -472,17 +472,17 @@ namespace UnityEngine.Internal
 
     public static unsafe long LineInfoCount(long instance, long* args)
     {
-      return WinRTBridge.GCHandledObjects.ObjectToGCHandle((object) ((System.Collections.ObjectModel.ReadOnlyCollection<UILineInfo>) WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Count);
+      return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((System.Collections.ObjectModel.ReadOnlyCollection<UILineInfo>) WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Count);
     }
 
     public static unsafe long LineInfoGetItem(long instance, long* args)
     {
-      return WinRTBridge.GCHandledObjects.ObjectToGCHandle((object) ((System.Collections.ObjectModel.ReadOnlyCollection<UILineInfo>) WinRTBridge.GCHandledObjects.GCHandleToObject(instance))[*(int*) args]);
+      return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((System.Collections.ObjectModel.ReadOnlyCollection<UILineInfo>) WinRTBridge.GCHandledObjects.GCHandleToObject(instance))[*(int*) args]);
     }
 
     public static unsafe long LineInfoEnumerator(long instance, long* args)
     {
-      return WinRTBridge.GCHandledObjects.ObjectToGCHandle((object) ((System.Collections.ObjectModel.ReadOnlyCollection<UILineInfo>) WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).GetEnumerator());
+      return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((System.Collections.ObjectModel.ReadOnlyCollection<UILineInfo>) WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).GetEnumerator());
     }
 
     /// <summary>
@@ -496,17 +496,17 @@ namespace UnityEngine.Internal
 
     public static unsafe long VertexCount(long instance, long* args)
     {
-      return WinRTBridge.GCHandledObjects.ObjectToGCHandle((object) ((System.Collections.ObjectModel.ReadOnlyCollection<UIVertex>) WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Count);
+      return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((System.Collections.ObjectModel.ReadOnlyCollection<UIVertex>) WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Count);
     }
 
     public static unsafe long VertexGetItem(long instance, long* args)
     {
-      return WinRTBridge.GCHandledObjects.ObjectToGCHandle((object) ((System.Collections.ObjectModel.ReadOnlyCollection<UIVertex>) WinRTBridge.GCHandledObjects.GCHandleToObject(instance))[*(int*) args]);
+      return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((System.Collections.ObjectModel.ReadOnlyCollection<UIVertex>) WinRTBridge.GCHandledObjects.GCHandleToObject(instance))[*(int*) args]);
     }
 
     public static unsafe long VertexEnumerator(long instance, long* args)
     {
-      return WinRTBridge.GCHandledObjects.ObjectToGCHandle((object) ((System.Collections.ObjectModel.ReadOnlyCollection<UIVertex>) WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).GetEnumerator());
+      return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((System.Collections.ObjectModel.ReadOnlyCollection<UIVertex>) WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).GetEnumerator());
     }
 
     /// <summary>
@@ -525,7 +525,7 @@ namespace UnityEngine.Internal
     /// </summary>
     public static unsafe long NodeStateCount(long instance, long* args)
     {
-      return WinRTBridge.GCHandledObjects.ObjectToGCHandle((object) ((System.Collections.ObjectModel.ReadOnlyCollection<UnityEngine.VR.VRNodeState>) WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Count);
+      return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((System.Collections.ObjectModel.ReadOnlyCollection<UnityEngine.VR.VRNodeState>) WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Count);
     }
   }
 }

@@ -36,13 +36,13 @@ namespace UnityEngine.Internal.Types
             System.UIntPtr argument0
         ) {
             // The native pointer is handed to the constructor, which ignores it.
-            return (object) new CrashReportHandler.CrashReportHandler(argument0);
+            return new CrashReportHandler.CrashReportHandler(argument0);
         }
         public override unsafe object CreateInstanceAndInvokeDefaultConstructor(
             System.UIntPtr argument0,
             Int64* argument1
         ) {
-            return (object) new CrashReportHandler.CrashReportHandler(argument0, argument1);
+            return new CrashReportHandler.CrashReportHandler(argument0, argument1);
         }
     }
 }

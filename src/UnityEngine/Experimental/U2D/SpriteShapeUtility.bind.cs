@@ -18,9 +18,8 @@ public partial class SpriteShapeUtility {
 	/// corner sprites, sprites. Reordering either side silently swaps arguments of the same type.
 	/// </summary>
 	public static unsafe long GenerateFromHandles(long instance, long* args) {
-		// Slots 0 and 1 are read by index, the rest by byte offset of slot times sizeof(long),
-		// which addresses the same slots. The result is returned as a new handle the caller owns.
-		return GCHandledObjects.ObjectToGCHandle((object)Generate((UnityEngine.Mesh)GCHandledObjects.GCHandleToObject(args[0]), (UnityEngine.Experimental.U2D.SpriteShapeParameters)GCHandledObjects.GCHandleToObject(args[1]), (UnityEngine.Experimental.U2D.ShapeControlPoint[])GCHandledObjects.GCHandleToPinnedArrayObject(*(long*)((byte*)args + (nint)2 * (nint)sizeof(long))), (UnityEngine.Experimental.U2D.SpriteShapeMetaData[])GCHandledObjects.GCHandleToPinnedArrayObject(*(long*)((byte*)args + (nint)3 * (nint)sizeof(long))), (UnityEngine.Experimental.U2D.AngleRangeInfo[])GCHandledObjects.GCHandleToPinnedArrayObject(*(long*)((byte*)args + (nint)4 * (nint)sizeof(long))), (UnityEngine.Sprite[])GCHandledObjects.GCHandleToPinnedArrayObject(*(long*)((byte*)args + (nint)5 * (nint)sizeof(long))), (UnityEngine.Sprite[])GCHandledObjects.GCHandleToPinnedArrayObject(*(long*)((byte*)args + (nint)6 * (nint)sizeof(long)))));
+		// The result is returned as a new handle the caller owns.
+		return GCHandledObjects.ObjectToGCHandle(Generate((UnityEngine.Mesh)GCHandledObjects.GCHandleToObject(args[0]), (UnityEngine.Experimental.U2D.SpriteShapeParameters)GCHandledObjects.GCHandleToObject(args[1]), (UnityEngine.Experimental.U2D.ShapeControlPoint[])GCHandledObjects.GCHandleToPinnedArrayObject(args[2]), (UnityEngine.Experimental.U2D.SpriteShapeMetaData[])GCHandledObjects.GCHandleToPinnedArrayObject(args[3]), (UnityEngine.Experimental.U2D.AngleRangeInfo[])GCHandledObjects.GCHandleToPinnedArrayObject(args[4]), (UnityEngine.Sprite[])GCHandledObjects.GCHandleToPinnedArrayObject(args[5]), (UnityEngine.Sprite[])GCHandledObjects.GCHandleToPinnedArrayObject(args[6])));
 	}
 }
 }
