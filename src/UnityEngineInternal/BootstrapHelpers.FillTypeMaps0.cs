@@ -10,7 +10,7 @@ namespace UnityEngineInternal
         /// entries when FillTypeMaps1 begins. The ids below are those whose type a registry's
         /// activator creates; every other id keeps an empty (null) slot, as id 0 does.
         /// </summary>
-        private static void FillTypeMaps0(Dictionary<Type, int> a, List<Type> b)
+        private static void FillTypeMaps0(Dictionary<Type, int> typeToTypeIdMap, List<Type> typeIdToTypeMap)
         {
             var known = new Dictionary<int, Type>
             {
@@ -27,10 +27,10 @@ namespace UnityEngineInternal
             };
             for (int id = 1; id <= 5000; id++)
             {
-                known.TryGetValue(id, out Type c);
-                if (c != null)
-                    a[c] = id;
-                b.Add(c);
+                known.TryGetValue(id, out Type type);
+                if (type != null)
+                    typeToTypeIdMap[type] = id;
+                typeIdToTypeMap.Add(type);
             }
         }
     }
