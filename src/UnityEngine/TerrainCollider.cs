@@ -45,7 +45,7 @@ namespace UnityEngine
 		/// </summary>
 		public static unsafe long GetTerrainDataHandle(long instance, long* args)
         {
-            return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((TerrainCollider)WinRTBridge.GCHandledObjects.GCHandleToObject((instance))).terrainData);
+            return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((TerrainCollider)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).terrainData);
         }
 
         /// <summary>
@@ -54,7 +54,7 @@ namespace UnityEngine
         /// </summary>
         public static unsafe long SetTerrainDataFromHandle(long instance, long* args)
         {
-            ((TerrainCollider)WinRTBridge.GCHandledObjects.GCHandleToObject((instance))).terrainData = (TerrainData)WinRTBridge.GCHandledObjects.GCHandleToObject((*(args + 0)));
+            ((TerrainCollider)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).terrainData = (TerrainData)WinRTBridge.GCHandledObjects.GCHandleToObject(*args);
             return -1;
         }
     }

@@ -15,25 +15,25 @@ namespace UnityEngine.Internal
 			{
 				case 2287: {
 					// Cloth
-					return GCHandle.ToIntPtr(GCHandle.Alloc(new ClothFactory() { }));
+					return GCHandle.ToIntPtr(GCHandle.Alloc(new ClothFactory()));
 				}
 				
 				case 2288: {
 					// ClothSkinningCoefficient
-					return GCHandle.ToIntPtr(GCHandle.Alloc(new ClothSkinningCoefficientFactory() { }));
+					return GCHandle.ToIntPtr(GCHandle.Alloc(new ClothSkinningCoefficientFactory()));
 				}
 				
 				case 2289: {
-					return GCHandle.ToIntPtr(GCHandle.Alloc(new DefaultFactory() { }));
+					return GCHandle.ToIntPtr(GCHandle.Alloc(new DefaultFactory()));
 				}
 				
 				case 2290: {
 					// ClothSphereColliderPair
-					return GCHandle.ToIntPtr(GCHandle.Alloc(new ClothSphereColliderPairFactory() { }));
+					return GCHandle.ToIntPtr(GCHandle.Alloc(new ClothSphereColliderPairFactory()));
 				}
 				
 				case 2291: {
-					return GCHandle.ToIntPtr(GCHandle.Alloc(new ParameterlessFactory() { }));
+					return GCHandle.ToIntPtr(GCHandle.Alloc(new ParameterlessFactory()));
 				}
 				
 				default:

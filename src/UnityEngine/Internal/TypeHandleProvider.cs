@@ -14,7 +14,7 @@ namespace UnityEngine.Internal
 				case 2223: 
 					// Each call allocates a new GCHandle that is not freed here, so the caller
 					// owns it.
-					return global::System.Runtime.InteropServices.GCHandle.ToIntPtr(global::System.Runtime.InteropServices.GCHandle.Alloc(new TypeMarker()));
+					return GCHandle.ToIntPtr(GCHandle.Alloc(new TypeMarker()));
 			}
 			// Unknown ids yield a zero pointer.
 			return default;
