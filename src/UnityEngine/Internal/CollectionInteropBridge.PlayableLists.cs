@@ -18,7 +18,7 @@ namespace UnityEngine.Internal
 
 		public static unsafe long RemoveStreamsMatching(long instance, long* args)
 		{
-			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((System.Collections.Generic.List<UnityEngine.ParticleSystemVertexStream>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).RemoveAll(((System.Predicate<UnityEngine.ParticleSystemVertexStream>)WinRTBridge.GCHandledObjects.GCHandleToObject(*((System.Int64*)args)))));
+			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((System.Collections.Generic.List<UnityEngine.ParticleSystemVertexStream>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).RemoveAll(((System.Predicate<UnityEngine.ParticleSystemVertexStream>)WinRTBridge.GCHandledObjects.GCHandleToObject(*args))));
 		}
 
 		public static unsafe long RemoveStreamAt(long instance, long* args)
@@ -65,19 +65,19 @@ namespace UnityEngine.Internal
 
 		public static unsafe long SortStreamsWithComparer(long instance, long* args)
 		{
-			((System.Collections.Generic.List<UnityEngine.ParticleSystemVertexStream>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Sort(((System.Collections.Generic.IComparer<UnityEngine.ParticleSystemVertexStream>)WinRTBridge.GCHandledObjects.GCHandleToObject(*((System.Int64*)args))));
+			((System.Collections.Generic.List<UnityEngine.ParticleSystemVertexStream>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Sort(((System.Collections.Generic.IComparer<UnityEngine.ParticleSystemVertexStream>)WinRTBridge.GCHandledObjects.GCHandleToObject(*args)));
 			return -1;
 		}
 
 		public static unsafe long SortStreamsWithComparison(long instance, long* args)
 		{
-			((System.Collections.Generic.List<UnityEngine.ParticleSystemVertexStream>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Sort(((System.Comparison<UnityEngine.ParticleSystemVertexStream>)WinRTBridge.GCHandledObjects.GCHandleToObject(*((System.Int64*)args))));
+			((System.Collections.Generic.List<UnityEngine.ParticleSystemVertexStream>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Sort(((System.Comparison<UnityEngine.ParticleSystemVertexStream>)WinRTBridge.GCHandledObjects.GCHandleToObject(*args)));
 			return -1;
 		}
 
 		public static unsafe long SortStreamRange(long instance, long* args)
 		{
-			((System.Collections.Generic.List<UnityEngine.ParticleSystemVertexStream>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Sort(*((System.Int32*)args), *((System.Int32*)(args + 1)), ((System.Collections.Generic.IComparer<UnityEngine.ParticleSystemVertexStream>)WinRTBridge.GCHandledObjects.GCHandleToObject(*((System.Int64*)(args + 2)))));
+			((System.Collections.Generic.List<UnityEngine.ParticleSystemVertexStream>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Sort(*((System.Int32*)args), *((System.Int32*)(args + 1)), ((System.Collections.Generic.IComparer<UnityEngine.ParticleSystemVertexStream>)WinRTBridge.GCHandledObjects.GCHandleToObject(*(args + 2))));
 			return -1;
 		}
 
@@ -94,12 +94,12 @@ namespace UnityEngine.Internal
 
 		public static unsafe long AllStreamsMatch(long instance, long* args)
 		{
-			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((System.Collections.Generic.List<UnityEngine.ParticleSystemVertexStream>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).TrueForAll(((System.Predicate<UnityEngine.ParticleSystemVertexStream>)WinRTBridge.GCHandledObjects.GCHandleToObject(*((System.Int64*)args)))));
+			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((System.Collections.Generic.List<UnityEngine.ParticleSystemVertexStream>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).TrueForAll(((System.Predicate<UnityEngine.ParticleSystemVertexStream>)WinRTBridge.GCHandledObjects.GCHandleToObject(*args))));
 		}
 
 		public static unsafe long AddPlayables(long instance, long* args)
 		{
-			((System.Collections.Generic.List<UnityEngine.Playables.Playable>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).AddRange(((System.Collections.Generic.IEnumerable<UnityEngine.Playables.Playable>)WinRTBridge.GCHandledObjects.GCHandleToObject(*((System.Int64*)args))));
+			((System.Collections.Generic.List<UnityEngine.Playables.Playable>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).AddRange(((System.Collections.Generic.IEnumerable<UnityEngine.Playables.Playable>)WinRTBridge.GCHandledObjects.GCHandleToObject(*args)));
 			return -1;
 		}
 
@@ -116,75 +116,75 @@ namespace UnityEngine.Internal
 
 		public static unsafe long CopyPlayablesToArray(long instance, long* args)
 		{
-			((System.Collections.Generic.List<UnityEngine.Playables.Playable>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).CopyTo(((UnityEngine.Playables.Playable[])WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(*((System.Int64*)args))));
+			((System.Collections.Generic.List<UnityEngine.Playables.Playable>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).CopyTo(((UnityEngine.Playables.Playable[])WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(*args)));
 			return -1;
 		}
 
 		public static unsafe long CopyPlayablesToArrayAt(long instance, long* args)
 		{
-			((System.Collections.Generic.List<UnityEngine.Playables.Playable>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).CopyTo(((UnityEngine.Playables.Playable[])WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(*((System.Int64*)args))), *((System.Int32*)(args + 1)));
+			((System.Collections.Generic.List<UnityEngine.Playables.Playable>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).CopyTo(((UnityEngine.Playables.Playable[])WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(*args)), *((System.Int32*)(args + 1)));
 			return -1;
 		}
 
 		public static unsafe long CopyPlayableRangeToArray(long instance, long* args)
 		{
-			((System.Collections.Generic.List<UnityEngine.Playables.Playable>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).CopyTo(*((System.Int32*)args), ((UnityEngine.Playables.Playable[])WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(*((System.Int64*)(args + 1)))), *((System.Int32*)(args + 2)), *((System.Int32*)(args + 3)));
+			((System.Collections.Generic.List<UnityEngine.Playables.Playable>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).CopyTo(*((System.Int32*)args), ((UnityEngine.Playables.Playable[])WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(*(args + 1))), *((System.Int32*)(args + 2)), *((System.Int32*)(args + 3)));
 			return -1;
 		}
 
 		public static unsafe long PlayablesExist(long instance, long* args)
 		{
-			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((System.Collections.Generic.List<UnityEngine.Playables.Playable>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Exists(((System.Predicate<UnityEngine.Playables.Playable>)WinRTBridge.GCHandledObjects.GCHandleToObject(*((System.Int64*)args)))));
+			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((System.Collections.Generic.List<UnityEngine.Playables.Playable>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Exists(((System.Predicate<UnityEngine.Playables.Playable>)WinRTBridge.GCHandledObjects.GCHandleToObject(*args))));
 		}
 
 		public static unsafe long FindPlayable(long instance, long* args)
 		{
-			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((System.Collections.Generic.List<UnityEngine.Playables.Playable>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Find(((System.Predicate<UnityEngine.Playables.Playable>)WinRTBridge.GCHandledObjects.GCHandleToObject(*((System.Int64*)args)))));
+			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((System.Collections.Generic.List<UnityEngine.Playables.Playable>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Find(((System.Predicate<UnityEngine.Playables.Playable>)WinRTBridge.GCHandledObjects.GCHandleToObject(*args))));
 		}
 
 		public static unsafe long FindPlayables(long instance, long* args)
 		{
-			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((System.Collections.Generic.List<UnityEngine.Playables.Playable>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).FindAll(((System.Predicate<UnityEngine.Playables.Playable>)WinRTBridge.GCHandledObjects.GCHandleToObject(*((System.Int64*)args)))));
+			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((System.Collections.Generic.List<UnityEngine.Playables.Playable>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).FindAll(((System.Predicate<UnityEngine.Playables.Playable>)WinRTBridge.GCHandledObjects.GCHandleToObject(*args))));
 		}
 
 		public static unsafe long FindPlayableIndexInRange(long instance, long* args)
 		{
-			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((System.Collections.Generic.List<UnityEngine.Playables.Playable>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).FindIndex(*((System.Int32*)args), *((System.Int32*)(args + 1)), ((System.Predicate<UnityEngine.Playables.Playable>)WinRTBridge.GCHandledObjects.GCHandleToObject(*((System.Int64*)(args + 2))))));
+			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((System.Collections.Generic.List<UnityEngine.Playables.Playable>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).FindIndex(*((System.Int32*)args), *((System.Int32*)(args + 1)), ((System.Predicate<UnityEngine.Playables.Playable>)WinRTBridge.GCHandledObjects.GCHandleToObject(*(args + 2)))));
 		}
 
 		public static unsafe long FindPlayableIndexFrom(long instance, long* args)
 		{
-			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((System.Collections.Generic.List<UnityEngine.Playables.Playable>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).FindIndex(*((System.Int32*)args), ((System.Predicate<UnityEngine.Playables.Playable>)WinRTBridge.GCHandledObjects.GCHandleToObject(*((System.Int64*)(args + 1))))));
+			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((System.Collections.Generic.List<UnityEngine.Playables.Playable>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).FindIndex(*((System.Int32*)args), ((System.Predicate<UnityEngine.Playables.Playable>)WinRTBridge.GCHandledObjects.GCHandleToObject(*(args + 1)))));
 		}
 
 		public static unsafe long FindPlayableIndex(long instance, long* args)
 		{
-			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((System.Collections.Generic.List<UnityEngine.Playables.Playable>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).FindIndex(((System.Predicate<UnityEngine.Playables.Playable>)WinRTBridge.GCHandledObjects.GCHandleToObject(*((System.Int64*)args)))));
+			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((System.Collections.Generic.List<UnityEngine.Playables.Playable>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).FindIndex(((System.Predicate<UnityEngine.Playables.Playable>)WinRTBridge.GCHandledObjects.GCHandleToObject(*args))));
 		}
 
 		public static unsafe long FindLastPlayable(long instance, long* args)
 		{
-			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((System.Collections.Generic.List<UnityEngine.Playables.Playable>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).FindLast(((System.Predicate<UnityEngine.Playables.Playable>)WinRTBridge.GCHandledObjects.GCHandleToObject(*((System.Int64*)args)))));
+			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((System.Collections.Generic.List<UnityEngine.Playables.Playable>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).FindLast(((System.Predicate<UnityEngine.Playables.Playable>)WinRTBridge.GCHandledObjects.GCHandleToObject(*args))));
 		}
 
 		public static unsafe long FindLastPlayableIndexInRange(long instance, long* args)
 		{
-			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((System.Collections.Generic.List<UnityEngine.Playables.Playable>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).FindLastIndex(*((System.Int32*)args), *((System.Int32*)(args + 1)), ((System.Predicate<UnityEngine.Playables.Playable>)WinRTBridge.GCHandledObjects.GCHandleToObject(*((System.Int64*)(args + 2))))));
+			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((System.Collections.Generic.List<UnityEngine.Playables.Playable>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).FindLastIndex(*((System.Int32*)args), *((System.Int32*)(args + 1)), ((System.Predicate<UnityEngine.Playables.Playable>)WinRTBridge.GCHandledObjects.GCHandleToObject(*(args + 2)))));
 		}
 
 		public static unsafe long FindLastPlayableIndexFrom(long instance, long* args)
 		{
-			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((System.Collections.Generic.List<UnityEngine.Playables.Playable>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).FindLastIndex(*((System.Int32*)args), ((System.Predicate<UnityEngine.Playables.Playable>)WinRTBridge.GCHandledObjects.GCHandleToObject(*((System.Int64*)(args + 1))))));
+			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((System.Collections.Generic.List<UnityEngine.Playables.Playable>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).FindLastIndex(*((System.Int32*)args), ((System.Predicate<UnityEngine.Playables.Playable>)WinRTBridge.GCHandledObjects.GCHandleToObject(*(args + 1)))));
 		}
 
 		public static unsafe long FindLastPlayableIndex(long instance, long* args)
 		{
-			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((System.Collections.Generic.List<UnityEngine.Playables.Playable>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).FindLastIndex(((System.Predicate<UnityEngine.Playables.Playable>)WinRTBridge.GCHandledObjects.GCHandleToObject(*((System.Int64*)args)))));
+			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((System.Collections.Generic.List<UnityEngine.Playables.Playable>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).FindLastIndex(((System.Predicate<UnityEngine.Playables.Playable>)WinRTBridge.GCHandledObjects.GCHandleToObject(*args))));
 		}
 
 		public static unsafe long ForEachPlayable(long instance, long* args)
 		{
-			((System.Collections.Generic.List<UnityEngine.Playables.Playable>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).ForEach(((System.Action<UnityEngine.Playables.Playable>)WinRTBridge.GCHandledObjects.GCHandleToObject(*((System.Int64*)args))));
+			((System.Collections.Generic.List<UnityEngine.Playables.Playable>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).ForEach(((System.Action<UnityEngine.Playables.Playable>)WinRTBridge.GCHandledObjects.GCHandleToObject(*args)));
 			return -1;
 		}
 
@@ -215,13 +215,13 @@ namespace UnityEngine.Internal
 
 		public static unsafe long InsertPlayableRange(long instance, long* args)
 		{
-			((System.Collections.Generic.List<UnityEngine.Playables.Playable>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).InsertRange(*((System.Int32*)args), ((System.Collections.Generic.IEnumerable<UnityEngine.Playables.Playable>)WinRTBridge.GCHandledObjects.GCHandleToObject(*((System.Int64*)(args + 1)))));
+			((System.Collections.Generic.List<UnityEngine.Playables.Playable>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).InsertRange(*((System.Int32*)args), ((System.Collections.Generic.IEnumerable<UnityEngine.Playables.Playable>)WinRTBridge.GCHandledObjects.GCHandleToObject(*(args + 1))));
 			return -1;
 		}
 
 		public static unsafe long RemovePlayablesMatching(long instance, long* args)
 		{
-			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((System.Collections.Generic.List<UnityEngine.Playables.Playable>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).RemoveAll(((System.Predicate<UnityEngine.Playables.Playable>)WinRTBridge.GCHandledObjects.GCHandleToObject(*((System.Int64*)args)))));
+			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((System.Collections.Generic.List<UnityEngine.Playables.Playable>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).RemoveAll(((System.Predicate<UnityEngine.Playables.Playable>)WinRTBridge.GCHandledObjects.GCHandleToObject(*args))));
 		}
 
 		public static unsafe long RemovePlayableAt(long instance, long* args)
@@ -262,19 +262,19 @@ namespace UnityEngine.Internal
 
 		public static unsafe long SortPlayablesWithComparer(long instance, long* args)
 		{
-			((System.Collections.Generic.List<UnityEngine.Playables.Playable>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Sort(((System.Collections.Generic.IComparer<UnityEngine.Playables.Playable>)WinRTBridge.GCHandledObjects.GCHandleToObject(*((System.Int64*)args))));
+			((System.Collections.Generic.List<UnityEngine.Playables.Playable>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Sort(((System.Collections.Generic.IComparer<UnityEngine.Playables.Playable>)WinRTBridge.GCHandledObjects.GCHandleToObject(*args)));
 			return -1;
 		}
 
 		public static unsafe long SortPlayablesWithComparison(long instance, long* args)
 		{
-			((System.Collections.Generic.List<UnityEngine.Playables.Playable>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Sort(((System.Comparison<UnityEngine.Playables.Playable>)WinRTBridge.GCHandledObjects.GCHandleToObject(*((System.Int64*)args))));
+			((System.Collections.Generic.List<UnityEngine.Playables.Playable>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Sort(((System.Comparison<UnityEngine.Playables.Playable>)WinRTBridge.GCHandledObjects.GCHandleToObject(*args)));
 			return -1;
 		}
 
 		public static unsafe long SortPlayableRange(long instance, long* args)
 		{
-			((System.Collections.Generic.List<UnityEngine.Playables.Playable>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Sort(*((System.Int32*)args), *((System.Int32*)(args + 1)), ((System.Collections.Generic.IComparer<UnityEngine.Playables.Playable>)WinRTBridge.GCHandledObjects.GCHandleToObject(*((System.Int64*)(args + 2)))));
+			((System.Collections.Generic.List<UnityEngine.Playables.Playable>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Sort(*((System.Int32*)args), *((System.Int32*)(args + 1)), ((System.Collections.Generic.IComparer<UnityEngine.Playables.Playable>)WinRTBridge.GCHandledObjects.GCHandleToObject(*(args + 2))));
 			return -1;
 		}
 
@@ -291,18 +291,18 @@ namespace UnityEngine.Internal
 
 		public static unsafe long AllPlayablesMatch(long instance, long* args)
 		{
-			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((System.Collections.Generic.List<UnityEngine.Playables.Playable>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).TrueForAll(((System.Predicate<UnityEngine.Playables.Playable>)WinRTBridge.GCHandledObjects.GCHandleToObject(*((System.Int64*)args)))));
+			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((System.Collections.Generic.List<UnityEngine.Playables.Playable>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).TrueForAll(((System.Predicate<UnityEngine.Playables.Playable>)WinRTBridge.GCHandledObjects.GCHandleToObject(*args))));
 		}
 
 		public static unsafe long AddProduct(long instance, long* args)
 		{
-			((System.Collections.Generic.List<UnityEngine.Purchasing.Extension.ProductDescription>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Add(((UnityEngine.Purchasing.Extension.ProductDescription)WinRTBridge.GCHandledObjects.GCHandleToObject(*((System.Int64*)args))));
+			((System.Collections.Generic.List<UnityEngine.Purchasing.Extension.ProductDescription>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Add(((UnityEngine.Purchasing.Extension.ProductDescription)WinRTBridge.GCHandledObjects.GCHandleToObject(*args)));
 			return -1;
 		}
 
 		public static unsafe long AddProducts(long instance, long* args)
 		{
-			((System.Collections.Generic.List<UnityEngine.Purchasing.Extension.ProductDescription>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).AddRange(((System.Collections.Generic.IEnumerable<UnityEngine.Purchasing.Extension.ProductDescription>)WinRTBridge.GCHandledObjects.GCHandleToObject(*((System.Int64*)args))));
+			((System.Collections.Generic.List<UnityEngine.Purchasing.Extension.ProductDescription>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).AddRange(((System.Collections.Generic.IEnumerable<UnityEngine.Purchasing.Extension.ProductDescription>)WinRTBridge.GCHandledObjects.GCHandleToObject(*args)));
 			return -1;
 		}
 
@@ -313,17 +313,17 @@ namespace UnityEngine.Internal
 
 		public static unsafe long BinarySearchProduct(long instance, long* args)
 		{
-			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((System.Collections.Generic.List<UnityEngine.Purchasing.Extension.ProductDescription>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).BinarySearch(((UnityEngine.Purchasing.Extension.ProductDescription)WinRTBridge.GCHandledObjects.GCHandleToObject(*((System.Int64*)args)))));
+			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((System.Collections.Generic.List<UnityEngine.Purchasing.Extension.ProductDescription>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).BinarySearch(((UnityEngine.Purchasing.Extension.ProductDescription)WinRTBridge.GCHandledObjects.GCHandleToObject(*args))));
 		}
 
 		public static unsafe long BinarySearchProductWithComparer(long instance, long* args)
 		{
-			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((System.Collections.Generic.List<UnityEngine.Purchasing.Extension.ProductDescription>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).BinarySearch(((UnityEngine.Purchasing.Extension.ProductDescription)WinRTBridge.GCHandledObjects.GCHandleToObject(*((System.Int64*)args))), ((System.Collections.Generic.IComparer<UnityEngine.Purchasing.Extension.ProductDescription>)WinRTBridge.GCHandledObjects.GCHandleToObject(*((System.Int64*)(args + 1))))));
+			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((System.Collections.Generic.List<UnityEngine.Purchasing.Extension.ProductDescription>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).BinarySearch(((UnityEngine.Purchasing.Extension.ProductDescription)WinRTBridge.GCHandledObjects.GCHandleToObject(*args)), ((System.Collections.Generic.IComparer<UnityEngine.Purchasing.Extension.ProductDescription>)WinRTBridge.GCHandledObjects.GCHandleToObject(*(args + 1)))));
 		}
 
 		public static unsafe long BinarySearchProductRange(long instance, long* args)
 		{
-			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((System.Collections.Generic.List<UnityEngine.Purchasing.Extension.ProductDescription>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).BinarySearch(*((System.Int32*)args), *((System.Int32*)(args + 1)), ((UnityEngine.Purchasing.Extension.ProductDescription)WinRTBridge.GCHandledObjects.GCHandleToObject(*((System.Int64*)(args + 2)))), ((System.Collections.Generic.IComparer<UnityEngine.Purchasing.Extension.ProductDescription>)WinRTBridge.GCHandledObjects.GCHandleToObject(*((System.Int64*)(args + 3))))));
+			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((System.Collections.Generic.List<UnityEngine.Purchasing.Extension.ProductDescription>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).BinarySearch(*((System.Int32*)args), *((System.Int32*)(args + 1)), ((UnityEngine.Purchasing.Extension.ProductDescription)WinRTBridge.GCHandledObjects.GCHandleToObject(*(args + 2))), ((System.Collections.Generic.IComparer<UnityEngine.Purchasing.Extension.ProductDescription>)WinRTBridge.GCHandledObjects.GCHandleToObject(*(args + 3)))));
 		}
 
 		public static unsafe long ClearProducts(long instance, long* args)
@@ -334,80 +334,80 @@ namespace UnityEngine.Internal
 
 		public static unsafe long ProductsContain(long instance, long* args)
 		{
-			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((System.Collections.Generic.List<UnityEngine.Purchasing.Extension.ProductDescription>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Contains(((UnityEngine.Purchasing.Extension.ProductDescription)WinRTBridge.GCHandledObjects.GCHandleToObject(*((System.Int64*)args)))));
+			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((System.Collections.Generic.List<UnityEngine.Purchasing.Extension.ProductDescription>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Contains(((UnityEngine.Purchasing.Extension.ProductDescription)WinRTBridge.GCHandledObjects.GCHandleToObject(*args))));
 		}
 
 		public static unsafe long CopyProductsToArray(long instance, long* args)
 		{
-			((System.Collections.Generic.List<UnityEngine.Purchasing.Extension.ProductDescription>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).CopyTo(((UnityEngine.Purchasing.Extension.ProductDescription[])WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(*((System.Int64*)args))));
+			((System.Collections.Generic.List<UnityEngine.Purchasing.Extension.ProductDescription>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).CopyTo(((UnityEngine.Purchasing.Extension.ProductDescription[])WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(*args)));
 			return -1;
 		}
 
 		public static unsafe long CopyProductsToArrayAt(long instance, long* args)
 		{
-			((System.Collections.Generic.List<UnityEngine.Purchasing.Extension.ProductDescription>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).CopyTo(((UnityEngine.Purchasing.Extension.ProductDescription[])WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(*((System.Int64*)args))), *((System.Int32*)(args + 1)));
+			((System.Collections.Generic.List<UnityEngine.Purchasing.Extension.ProductDescription>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).CopyTo(((UnityEngine.Purchasing.Extension.ProductDescription[])WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(*args)), *((System.Int32*)(args + 1)));
 			return -1;
 		}
 
 		public static unsafe long CopyProductRangeToArray(long instance, long* args)
 		{
-			((System.Collections.Generic.List<UnityEngine.Purchasing.Extension.ProductDescription>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).CopyTo(*((System.Int32*)args), ((UnityEngine.Purchasing.Extension.ProductDescription[])WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(*((System.Int64*)(args + 1)))), *((System.Int32*)(args + 2)), *((System.Int32*)(args + 3)));
+			((System.Collections.Generic.List<UnityEngine.Purchasing.Extension.ProductDescription>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).CopyTo(*((System.Int32*)args), ((UnityEngine.Purchasing.Extension.ProductDescription[])WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(*(args + 1))), *((System.Int32*)(args + 2)), *((System.Int32*)(args + 3)));
 			return -1;
 		}
 
 		public static unsafe long ProductsExist(long instance, long* args)
 		{
-			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((System.Collections.Generic.List<UnityEngine.Purchasing.Extension.ProductDescription>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Exists(((System.Predicate<UnityEngine.Purchasing.Extension.ProductDescription>)WinRTBridge.GCHandledObjects.GCHandleToObject(*((System.Int64*)args)))));
+			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((System.Collections.Generic.List<UnityEngine.Purchasing.Extension.ProductDescription>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Exists(((System.Predicate<UnityEngine.Purchasing.Extension.ProductDescription>)WinRTBridge.GCHandledObjects.GCHandleToObject(*args))));
 		}
 
 		public static unsafe long FindProduct(long instance, long* args)
 		{
-			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((System.Collections.Generic.List<UnityEngine.Purchasing.Extension.ProductDescription>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Find(((System.Predicate<UnityEngine.Purchasing.Extension.ProductDescription>)WinRTBridge.GCHandledObjects.GCHandleToObject(*((System.Int64*)args)))));
+			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((System.Collections.Generic.List<UnityEngine.Purchasing.Extension.ProductDescription>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Find(((System.Predicate<UnityEngine.Purchasing.Extension.ProductDescription>)WinRTBridge.GCHandledObjects.GCHandleToObject(*args))));
 		}
 
 		public static unsafe long FindProducts(long instance, long* args)
 		{
-			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((System.Collections.Generic.List<UnityEngine.Purchasing.Extension.ProductDescription>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).FindAll(((System.Predicate<UnityEngine.Purchasing.Extension.ProductDescription>)WinRTBridge.GCHandledObjects.GCHandleToObject(*((System.Int64*)args)))));
+			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((System.Collections.Generic.List<UnityEngine.Purchasing.Extension.ProductDescription>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).FindAll(((System.Predicate<UnityEngine.Purchasing.Extension.ProductDescription>)WinRTBridge.GCHandledObjects.GCHandleToObject(*args))));
 		}
 
 		public static unsafe long FindProductIndexInRange(long instance, long* args)
 		{
-			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((System.Collections.Generic.List<UnityEngine.Purchasing.Extension.ProductDescription>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).FindIndex(*((System.Int32*)args), *((System.Int32*)(args + 1)), ((System.Predicate<UnityEngine.Purchasing.Extension.ProductDescription>)WinRTBridge.GCHandledObjects.GCHandleToObject(*((System.Int64*)(args + 2))))));
+			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((System.Collections.Generic.List<UnityEngine.Purchasing.Extension.ProductDescription>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).FindIndex(*((System.Int32*)args), *((System.Int32*)(args + 1)), ((System.Predicate<UnityEngine.Purchasing.Extension.ProductDescription>)WinRTBridge.GCHandledObjects.GCHandleToObject(*(args + 2)))));
 		}
 
 		public static unsafe long FindProductIndexFrom(long instance, long* args)
 		{
-			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((System.Collections.Generic.List<UnityEngine.Purchasing.Extension.ProductDescription>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).FindIndex(*((System.Int32*)args), ((System.Predicate<UnityEngine.Purchasing.Extension.ProductDescription>)WinRTBridge.GCHandledObjects.GCHandleToObject(*((System.Int64*)(args + 1))))));
+			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((System.Collections.Generic.List<UnityEngine.Purchasing.Extension.ProductDescription>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).FindIndex(*((System.Int32*)args), ((System.Predicate<UnityEngine.Purchasing.Extension.ProductDescription>)WinRTBridge.GCHandledObjects.GCHandleToObject(*(args + 1)))));
 		}
 
 		public static unsafe long FindProductIndex(long instance, long* args)
 		{
-			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((System.Collections.Generic.List<UnityEngine.Purchasing.Extension.ProductDescription>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).FindIndex(((System.Predicate<UnityEngine.Purchasing.Extension.ProductDescription>)WinRTBridge.GCHandledObjects.GCHandleToObject(*((System.Int64*)args)))));
+			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((System.Collections.Generic.List<UnityEngine.Purchasing.Extension.ProductDescription>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).FindIndex(((System.Predicate<UnityEngine.Purchasing.Extension.ProductDescription>)WinRTBridge.GCHandledObjects.GCHandleToObject(*args))));
 		}
 
 		public static unsafe long FindLastProduct(long instance, long* args)
 		{
-			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((System.Collections.Generic.List<UnityEngine.Purchasing.Extension.ProductDescription>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).FindLast(((System.Predicate<UnityEngine.Purchasing.Extension.ProductDescription>)WinRTBridge.GCHandledObjects.GCHandleToObject(*((System.Int64*)args)))));
+			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((System.Collections.Generic.List<UnityEngine.Purchasing.Extension.ProductDescription>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).FindLast(((System.Predicate<UnityEngine.Purchasing.Extension.ProductDescription>)WinRTBridge.GCHandledObjects.GCHandleToObject(*args))));
 		}
 
 		public static unsafe long FindLastProductIndexInRange(long instance, long* args)
 		{
-			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((System.Collections.Generic.List<UnityEngine.Purchasing.Extension.ProductDescription>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).FindLastIndex(*((System.Int32*)args), *((System.Int32*)(args + 1)), ((System.Predicate<UnityEngine.Purchasing.Extension.ProductDescription>)WinRTBridge.GCHandledObjects.GCHandleToObject(*((System.Int64*)(args + 2))))));
+			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((System.Collections.Generic.List<UnityEngine.Purchasing.Extension.ProductDescription>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).FindLastIndex(*((System.Int32*)args), *((System.Int32*)(args + 1)), ((System.Predicate<UnityEngine.Purchasing.Extension.ProductDescription>)WinRTBridge.GCHandledObjects.GCHandleToObject(*(args + 2)))));
 		}
 
 		public static unsafe long FindLastProductIndexFrom(long instance, long* args)
 		{
-			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((System.Collections.Generic.List<UnityEngine.Purchasing.Extension.ProductDescription>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).FindLastIndex(*((System.Int32*)args), ((System.Predicate<UnityEngine.Purchasing.Extension.ProductDescription>)WinRTBridge.GCHandledObjects.GCHandleToObject(*((System.Int64*)(args + 1))))));
+			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((System.Collections.Generic.List<UnityEngine.Purchasing.Extension.ProductDescription>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).FindLastIndex(*((System.Int32*)args), ((System.Predicate<UnityEngine.Purchasing.Extension.ProductDescription>)WinRTBridge.GCHandledObjects.GCHandleToObject(*(args + 1)))));
 		}
 
 		public static unsafe long FindLastProductIndex(long instance, long* args)
 		{
-			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((System.Collections.Generic.List<UnityEngine.Purchasing.Extension.ProductDescription>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).FindLastIndex(((System.Predicate<UnityEngine.Purchasing.Extension.ProductDescription>)WinRTBridge.GCHandledObjects.GCHandleToObject(*((System.Int64*)args)))));
+			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((System.Collections.Generic.List<UnityEngine.Purchasing.Extension.ProductDescription>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).FindLastIndex(((System.Predicate<UnityEngine.Purchasing.Extension.ProductDescription>)WinRTBridge.GCHandledObjects.GCHandleToObject(*args))));
 		}
 
 		public static unsafe long ForEachProduct(long instance, long* args)
 		{
-			((System.Collections.Generic.List<UnityEngine.Purchasing.Extension.ProductDescription>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).ForEach(((System.Action<UnityEngine.Purchasing.Extension.ProductDescription>)WinRTBridge.GCHandledObjects.GCHandleToObject(*((System.Int64*)args))));
+			((System.Collections.Generic.List<UnityEngine.Purchasing.Extension.ProductDescription>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).ForEach(((System.Action<UnityEngine.Purchasing.Extension.ProductDescription>)WinRTBridge.GCHandledObjects.GCHandleToObject(*args)));
 			return -1;
 		}
 
@@ -438,12 +438,12 @@ namespace UnityEngine.Internal
 
 		public static unsafe long IndexOfProduct(long instance, long* args)
 		{
-			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((System.Collections.Generic.List<UnityEngine.Purchasing.Extension.ProductDescription>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).IndexOf(((UnityEngine.Purchasing.Extension.ProductDescription)WinRTBridge.GCHandledObjects.GCHandleToObject(*((System.Int64*)args)))));
+			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((System.Collections.Generic.List<UnityEngine.Purchasing.Extension.ProductDescription>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).IndexOf(((UnityEngine.Purchasing.Extension.ProductDescription)WinRTBridge.GCHandledObjects.GCHandleToObject(*args))));
 		}
 
 		public static unsafe long IndexOfProductFrom(long instance, long* args)
 		{
-			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((System.Collections.Generic.List<UnityEngine.Purchasing.Extension.ProductDescription>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).IndexOf(((UnityEngine.Purchasing.Extension.ProductDescription)WinRTBridge.GCHandledObjects.GCHandleToObject(*((System.Int64*)args))), *((System.Int32*)(args + 1))));
+			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((System.Collections.Generic.List<UnityEngine.Purchasing.Extension.ProductDescription>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).IndexOf(((UnityEngine.Purchasing.Extension.ProductDescription)WinRTBridge.GCHandledObjects.GCHandleToObject(*args)), *((System.Int32*)(args + 1))));
 		}
 	}
 }

@@ -115,13 +115,11 @@ namespace UnityEngine.Internal {
         }
 
         public static unsafe long ConnectionSetExceptWith(long instance, long* args) {
-            ((ISet<UnityEngine.Networking.NetworkConnection>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).ExceptWith((IEnumerable<UnityEngine.Networking.NetworkConnection>)WinRTBridge.GCHandledObjects.GCHandleToObject(*args));
-            return -1;
+            ((ISet<UnityEngine.Networking.NetworkConnection>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).ExceptWith((IEnumerable<UnityEngine.Networking.NetworkConnection>)WinRTBridge.GCHandledObjects.GCHandleToObject(*args));        return -1;
         }
 
         public static unsafe long ConnectionSetIntersectWith(long instance, long* args) {
-            ((ISet<UnityEngine.Networking.NetworkConnection>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).IntersectWith((IEnumerable<UnityEngine.Networking.NetworkConnection>)WinRTBridge.GCHandledObjects.GCHandleToObject(*args));
-            return -1;
+            ((ISet<UnityEngine.Networking.NetworkConnection>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).IntersectWith((IEnumerable<UnityEngine.Networking.NetworkConnection>)WinRTBridge.GCHandledObjects.GCHandleToObject(*args));        return -1;
         }
 
         public static unsafe long ConnectionSetIsProperSubsetOf(long instance, long* args) {
@@ -159,13 +157,11 @@ namespace UnityEngine.Internal {
         }
 
         public static unsafe long ConnectionSetSymmetricExceptWith(long instance, long* args) {
-            ((ISet<UnityEngine.Networking.NetworkConnection>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).SymmetricExceptWith((IEnumerable<UnityEngine.Networking.NetworkConnection>)WinRTBridge.GCHandledObjects.GCHandleToObject(*args));
-            return -1;
+            ((ISet<UnityEngine.Networking.NetworkConnection>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).SymmetricExceptWith((IEnumerable<UnityEngine.Networking.NetworkConnection>)WinRTBridge.GCHandledObjects.GCHandleToObject(*args));        return -1;
         }
 
         public static unsafe long ConnectionSetUnionWith(long instance, long* args) {
-            ((ISet<UnityEngine.Networking.NetworkConnection>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).UnionWith((IEnumerable<UnityEngine.Networking.NetworkConnection>)WinRTBridge.GCHandledObjects.GCHandleToObject(*args));
-            return -1;
+            ((ISet<UnityEngine.Networking.NetworkConnection>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).UnionWith((IEnumerable<UnityEngine.Networking.NetworkConnection>)WinRTBridge.GCHandledObjects.GCHandleToObject(*args));        return -1;
         }
 
         public static unsafe long IdentitySetAdd(long instance, long* args) {
@@ -175,13 +171,11 @@ namespace UnityEngine.Internal {
         }
 
         public static unsafe long IdentitySetExceptWith(long instance, long* args) {
-            ((ISet<UnityEngine.Networking.NetworkIdentity>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).ExceptWith((IEnumerable<UnityEngine.Networking.NetworkIdentity>)WinRTBridge.GCHandledObjects.GCHandleToObject(*args));
-            return -1;
+            ((ISet<UnityEngine.Networking.NetworkIdentity>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).ExceptWith((IEnumerable<UnityEngine.Networking.NetworkIdentity>)WinRTBridge.GCHandledObjects.GCHandleToObject(*args));        return -1;
         }
 
         public static unsafe long IdentitySetIntersectWith(long instance, long* args) {
-            ((ISet<UnityEngine.Networking.NetworkIdentity>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).IntersectWith((IEnumerable<UnityEngine.Networking.NetworkIdentity>)WinRTBridge.GCHandledObjects.GCHandleToObject(*args));
-            return -1;
+            ((ISet<UnityEngine.Networking.NetworkIdentity>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).IntersectWith((IEnumerable<UnityEngine.Networking.NetworkIdentity>)WinRTBridge.GCHandledObjects.GCHandleToObject(*args));        return -1;
         }
 
         public static unsafe long IdentitySetIsProperSubsetOf(long instance, long* args) {
@@ -209,23 +203,19 @@ namespace UnityEngine.Internal {
         }
 
         public static unsafe long IdentitySetSymmetricExceptWith(long instance, long* args) {
-            ((ISet<UnityEngine.Networking.NetworkIdentity>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).SymmetricExceptWith((IEnumerable<UnityEngine.Networking.NetworkIdentity>)WinRTBridge.GCHandledObjects.GCHandleToObject(*args));
-            return -1;
+            ((ISet<UnityEngine.Networking.NetworkIdentity>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).SymmetricExceptWith((IEnumerable<UnityEngine.Networking.NetworkIdentity>)WinRTBridge.GCHandledObjects.GCHandleToObject(*args));        return -1;
         }
 
         public static unsafe long IdentitySetUnionWith(long instance, long* args) {
-            ((ISet<UnityEngine.Networking.NetworkIdentity>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).UnionWith((IEnumerable<UnityEngine.Networking.NetworkIdentity>)WinRTBridge.GCHandledObjects.GCHandleToObject(*args));
-            return -1;
+            ((ISet<UnityEngine.Networking.NetworkIdentity>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).UnionWith((IEnumerable<UnityEngine.Networking.NetworkIdentity>)WinRTBridge.GCHandledObjects.GCHandleToObject(*args));        return -1;
         }
 
         public static unsafe long InstanceIdSetExceptWith(long instance, long* args) {
-            ((ISet<UnityEngine.Networking.NetworkInstanceId>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).ExceptWith((IEnumerable<UnityEngine.Networking.NetworkInstanceId>)WinRTBridge.GCHandledObjects.GCHandleToObject(*args));
-            return -1;
+            ((ISet<UnityEngine.Networking.NetworkInstanceId>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).ExceptWith((IEnumerable<UnityEngine.Networking.NetworkInstanceId>)WinRTBridge.GCHandledObjects.GCHandleToObject(*args));        return -1;
         }
 
         public static unsafe long InstanceIdSetIntersectWith(long instance, long* args) {
-            ((ISet<UnityEngine.Networking.NetworkInstanceId>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).IntersectWith((IEnumerable<UnityEngine.Networking.NetworkInstanceId>)WinRTBridge.GCHandledObjects.GCHandleToObject(*args));
-            return -1;
+            ((ISet<UnityEngine.Networking.NetworkInstanceId>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).IntersectWith((IEnumerable<UnityEngine.Networking.NetworkInstanceId>)WinRTBridge.GCHandledObjects.GCHandleToObject(*args));        return -1;
         }
 
         public static unsafe long InstanceIdSetIsProperSubsetOf(long instance, long* args) {
@@ -253,13 +243,11 @@ namespace UnityEngine.Internal {
         }
 
         public static unsafe long InstanceIdSetSymmetricExceptWith(long instance, long* args) {
-            ((ISet<UnityEngine.Networking.NetworkInstanceId>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).SymmetricExceptWith((IEnumerable<UnityEngine.Networking.NetworkInstanceId>)WinRTBridge.GCHandledObjects.GCHandleToObject(*args));
-            return -1;
+            ((ISet<UnityEngine.Networking.NetworkInstanceId>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).SymmetricExceptWith((IEnumerable<UnityEngine.Networking.NetworkInstanceId>)WinRTBridge.GCHandledObjects.GCHandleToObject(*args));        return -1;
         }
 
         public static unsafe long InstanceIdSetUnionWith(long instance, long* args) {
-            ((ISet<UnityEngine.Networking.NetworkInstanceId>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).UnionWith((IEnumerable<UnityEngine.Networking.NetworkInstanceId>)WinRTBridge.GCHandledObjects.GCHandleToObject(*args));
-            return -1;
+            ((ISet<UnityEngine.Networking.NetworkInstanceId>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).UnionWith((IEnumerable<UnityEngine.Networking.NetworkInstanceId>)WinRTBridge.GCHandledObjects.GCHandleToObject(*args));        return -1;
         }
 
         public static unsafe long ProductDefinitionSetAdd2(long instance, long* args) {
@@ -269,13 +257,11 @@ namespace UnityEngine.Internal {
         }
 
         public static unsafe long ProductDefinitionSetExceptWith2(long instance, long* args) {
-            ((ISet<UnityEngine.Purchasing.ProductDefinition>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).ExceptWith((IEnumerable<UnityEngine.Purchasing.ProductDefinition>)WinRTBridge.GCHandledObjects.GCHandleToObject(*args));
-            return -1;
+            ((ISet<UnityEngine.Purchasing.ProductDefinition>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).ExceptWith((IEnumerable<UnityEngine.Purchasing.ProductDefinition>)WinRTBridge.GCHandledObjects.GCHandleToObject(*args));        return -1;
         }
 
         public static unsafe long ProductDefinitionSetIntersectWith2(long instance, long* args) {
-            ((ISet<UnityEngine.Purchasing.ProductDefinition>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).IntersectWith((IEnumerable<UnityEngine.Purchasing.ProductDefinition>)WinRTBridge.GCHandledObjects.GCHandleToObject(*args));
-            return -1;
+            ((ISet<UnityEngine.Purchasing.ProductDefinition>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).IntersectWith((IEnumerable<UnityEngine.Purchasing.ProductDefinition>)WinRTBridge.GCHandledObjects.GCHandleToObject(*args));        return -1;
         }
 
         public static unsafe long ProductDefinitionSetIsProperSubsetOf2(long instance, long* args) {
@@ -303,13 +289,11 @@ namespace UnityEngine.Internal {
         }
 
         public static unsafe long ProductDefinitionSetSymmetricExceptWith2(long instance, long* args) {
-            ((ISet<UnityEngine.Purchasing.ProductDefinition>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).SymmetricExceptWith((IEnumerable<UnityEngine.Purchasing.ProductDefinition>)WinRTBridge.GCHandledObjects.GCHandleToObject(*args));
-            return -1;
+            ((ISet<UnityEngine.Purchasing.ProductDefinition>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).SymmetricExceptWith((IEnumerable<UnityEngine.Purchasing.ProductDefinition>)WinRTBridge.GCHandledObjects.GCHandleToObject(*args));        return -1;
         }
 
         public static unsafe long ProductDefinitionSetUnionWith2(long instance, long* args) {
-            ((ISet<UnityEngine.Purchasing.ProductDefinition>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).UnionWith((IEnumerable<UnityEngine.Purchasing.ProductDefinition>)WinRTBridge.GCHandledObjects.GCHandleToObject(*args));
-            return -1;
+            ((ISet<UnityEngine.Purchasing.ProductDefinition>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).UnionWith((IEnumerable<UnityEngine.Purchasing.ProductDefinition>)WinRTBridge.GCHandledObjects.GCHandleToObject(*args));        return -1;
         }
 
         public static unsafe long ProductSetAdd2(long instance, long* args) {
@@ -318,13 +302,11 @@ namespace UnityEngine.Internal {
         }
 
         public static unsafe long ProductSetExceptWith2(long instance, long* args) {
-            ((ISet<UnityEngine.Purchasing.Product>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).ExceptWith((IEnumerable<UnityEngine.Purchasing.Product>)WinRTBridge.GCHandledObjects.GCHandleToObject(*args));
-            return -1;
+            ((ISet<UnityEngine.Purchasing.Product>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).ExceptWith((IEnumerable<UnityEngine.Purchasing.Product>)WinRTBridge.GCHandledObjects.GCHandleToObject(*args));        return -1;
         }
 
         public static unsafe long ProductSetIntersectWith2(long instance, long* args) {
-            ((ISet<UnityEngine.Purchasing.Product>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).IntersectWith((IEnumerable<UnityEngine.Purchasing.Product>)WinRTBridge.GCHandledObjects.GCHandleToObject(*args));
-            return -1;
+            ((ISet<UnityEngine.Purchasing.Product>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).IntersectWith((IEnumerable<UnityEngine.Purchasing.Product>)WinRTBridge.GCHandledObjects.GCHandleToObject(*args));        return -1;
         }
 
         public static unsafe long ProductSetIsProperSubsetOf2(long instance, long* args) {
@@ -352,13 +334,11 @@ namespace UnityEngine.Internal {
         }
 
         public static unsafe long ProductSetSymmetricExceptWith2(long instance, long* args) {
-            ((ISet<UnityEngine.Purchasing.Product>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).SymmetricExceptWith((IEnumerable<UnityEngine.Purchasing.Product>)WinRTBridge.GCHandledObjects.GCHandleToObject(*args));
-            return -1;
+            ((ISet<UnityEngine.Purchasing.Product>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).SymmetricExceptWith((IEnumerable<UnityEngine.Purchasing.Product>)WinRTBridge.GCHandledObjects.GCHandleToObject(*args));        return -1;
         }
 
         public static unsafe long ProductSetUnionWith2(long instance, long* args) {
-            ((ISet<UnityEngine.Purchasing.Product>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).UnionWith((IEnumerable<UnityEngine.Purchasing.Product>)WinRTBridge.GCHandledObjects.GCHandleToObject(*args));
-            return -1;
+            ((ISet<UnityEngine.Purchasing.Product>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).UnionWith((IEnumerable<UnityEngine.Purchasing.Product>)WinRTBridge.GCHandledObjects.GCHandleToObject(*args));        return -1;
         }
 
         public static unsafe long DropdownItemsContains(long instance, long* args) {
